@@ -392,9 +392,9 @@ namespace OBDATRA.PerForm
                 String tmpsr2 = mylistView.Items[j].SubItems[1].Text.ToString();
                 if (tmpsr1 != "")
                 {
-                    // The duplicate test is a substring match on the joined text. A name contained
-                    // in an earlier one, such as "AB" then "A", is skipped.
-                    if (tmpsr1.IndexOf(tmpsr2) == -1)
+                    // The duplicate test compares whole names in the joined text, so a name
+                    // contained in an earlier one, such as "AB" then "A", is still added.
+                    if (Array.IndexOf(tmpsr1.Split(','), tmpsr2) == -1)
                     {
                         tmpsrt = tmpsr1 + "," + tmpsr2;    
                     }
@@ -437,7 +437,7 @@ namespace OBDATRA.PerForm
             Report.LoadFromFile(Environment.CurrentDirectory + @"\Data\MingXi.grf");
             // The template's own connection is replaced, so the report reads the same Jet file as
             // the form.
-            Report.DetailGrid.Recordset.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Jet OLEDB:DataBase Password=" + "YOUR_DB_PASSWORD" + ";User Id=admin;Data source=.\\Data\\db_CYFWPMS.mdb";
+            Report.DetailGrid.Recordset.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Jet OLEDB:DataBase Password=" + "YOUR_DB_PASSWORD" + ";User Id=admin;Data source=.\\Data\\db_BELMEMEX.mdb";
             Report.DetailGrid.Recordset.QuerySQL= "select * from tb_MingXiBiao  where CurrentDanWeiID='" + SqlStr(txt_ShiBieHao.Text) + "' order by Y_XuHao";
             // The report header fields come from tb_CYFWinfo for the same company key. The detail
             // rows come from tb_MingXiBiao.

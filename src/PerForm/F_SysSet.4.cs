@@ -4,11 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using OBDATRA.PageFunction.AcessClass;
-using OBDATRA.PageFunction.CBN_Render;
-using OBDATRA.PageFunction.GetAppPath_App;
-using OBDATRA.PageFunction.StringLength;
-using OBDATRA.PageFunction.ConnectString;
 
 namespace OBDATRA.PerForm
 {
@@ -878,6 +873,92 @@ namespace OBDATRA.PerForm
             }
         }
         #endregion
+        #endregion
+
+        #region 删除
+        /// <summary>
+        /// Deletes the row whose id is in idBox, as btn_LeiBie_delete_Click does for the region
+        /// list: an empty grid stops before any SQL, and the tab is reloaded either way.
+        /// </summary>
+        private void DeleteRow(DataGridView dgv, string table, string idColumn, TextBox idBox, object sender, EventArgs e)
+        {
+            if (dgv.RowCount < 1)                                                                                            //功能：控制
+            {
+                MessageBox.Show("数据表为空，不可以删除。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);                                        //功能：显示信息
+                return;
+            }
+            if (myAcessClass.ins_upd_delDB("delete from " + table + " where " + idColumn + "=?", SqlId(idBox.Text)))
+            {
+                MessageBox.Show("删除成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                MessageBox.Show("删除失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            F_SysSet_Load(sender, e);                      //功能：Load执行事件
+        }
+
+        private void btn_SuoShuQuYu_delete_Click(object sender, EventArgs e)                                                //功能：签发人-删除
+        {
+            DeleteRow(dgv_QianFaRen, "tb_QianFaRen", "ID_QianFaRen", txt_QianFaRen_BianHao, sender, e);
+        }
+
+        private void btn_JingBanRen_delete_Click(object sender, EventArgs e)                                                //功能：日常监督管理人员-删除
+        {
+            DeleteRow(dgv_RiChangJianGuanRenYuan, "tb_RiChangJianGuanRenYuan", "ID_RiChangJianGuanRenYuan", txt_RiChangJianGuanRenYuan_BianHao, sender, e);
+        }
+
+        private void btn_ShenPiRen_delete_Click(object sender, EventArgs e)                                                 //功能：核查人员-删除
+        {
+            DeleteRow(dgv_HeChaRenYuan, "tb_HeChaRenYuan", "ID_HeChaRenYuan", txt_HeChaRenYuan_BianHao, sender, e);
+        }
+
+        private void btn_DanWeiXingZhi_delete_Click(object sender, EventArgs e)                                             //功能：日常监督管理机构-删除
+        {
+            DeleteRow(dgv_RiChangJianDuGuanLiJiGou, "tb_RiChangJianDuGuanLiJiGou", "ID_RiChangJianDuGuanLiJiGou", txt_RiChangJianDuGuanLiJiGou_BianHao, sender, e);
+        }
+
+        private void btn_FaZhengLeiBie_delete_Click(object sender, EventArgs e)                                             //功能：发证类别-删除
+        {
+            DeleteRow(dgv_FaZhengLeiBie, "tb_FaZhengLeiBie", "ID_FaZhengLeiBie", txt_FaZhengLeiBie_BianHao, sender, e);
+        }
+        #endregion
+
+        #region 导入
+        /// <summary>
+        /// Picker mode (Tag "input"): the chosen region code goes to the licence form.
+        /// </summary>
+        private void btn_AreaCode_input_Click(object sender, EventArgs e)                                                   //功能：行政区划-导入
+        {
+            MyF_MainFile.S_QuYuDaiMa.Text = txt_SCode.Text;
+            Close();
+        }
+
+        /// <summary>
+        /// Tag "input" puts the chosen food category into the licence form; Tag "input2" puts the
+        /// five detail values into the detail-table form.
+        /// </summary>
+        private void btn_ShiPinLeiBie_input_Click(object sender, EventArgs e)                                               //功能：食品类别-导入
+        {
+            if (this.Tag.ToString() == "input")
+            {
+                MyF_MainFile.S_ShiPinLeiBie.Text = txt_ShiPinLeiBie.Text;
+            }
+            if (this.Tag.ToString() == "input2")
+            {
+                MyF_MingXiBiao.SS_1.Text = SS_1.Text;
+                MyF_MingXiBiao.SS_2.Text = SS_2.Text;
+                MyF_MingXiBiao.SS_3.Text = SS_3.Text;
+                MyF_MingXiBiao.SS_4.Text = SS_4.Text;
+                MyF_MingXiBiao.SS_5.Text = SS_5.Text;
+            }
+            Close();
+        }
+
+        private void btn_ShiPinLeiBie_close_Click(object sender, EventArgs e)                                               //功能：食品类别-关闭
+        {
+            Close();
+        }
         #endregion
        
     }

@@ -1,9 +1,5 @@
 namespace OBDATRA.PerForm
 {
-    using AxInterop.grdesLib;
-    using OBDATRA.CodeRelated;
-    using OBDATRA.dataset.GSPTableAdapters;
-    using Interop.grproLib;
     using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
