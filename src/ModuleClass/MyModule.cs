@@ -49,10 +49,7 @@ namespace OBDATRA.ModuleClass
                     break;
             }
             if (MyForm != null)
-            {
                 MyForm.ShowDialog();
-                MyForm.Dispose();
-            }
         }
 
         /// <summary>

@@ -162,6 +162,7 @@ namespace OBDATRA.PerForm
             // 
             // label0
             // 
+            this.label0.AutoSize = true;
             this.label0.ForeColor = System.Drawing.Color.Red;
             this.label0.Location = new System.Drawing.Point(10, 26);
             this.label0.Name = "label0";
@@ -178,6 +179,7 @@ namespace OBDATRA.PerForm
             // 
             // label1
             // 
+            this.label1.AutoSize = true;
             this.label1.ForeColor = System.Drawing.Color.Red;
             this.label1.Location = new System.Drawing.Point(10, 55);
             this.label1.Name = "label1";
@@ -194,6 +196,7 @@ namespace OBDATRA.PerForm
             // 
             // label2
             // 
+            this.label2.AutoSize = true;
             this.label2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label2.Location = new System.Drawing.Point(10, 84);
             this.label2.Name = "label2";
@@ -210,6 +213,7 @@ namespace OBDATRA.PerForm
             // 
             // label3
             // 
+            this.label3.AutoSize = true;
             this.label3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label3.Location = new System.Drawing.Point(10, 113);
             this.label3.Name = "label3";
@@ -226,6 +230,7 @@ namespace OBDATRA.PerForm
             // 
             // label4
             // 
+            this.label4.AutoSize = true;
             this.label4.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label4.Location = new System.Drawing.Point(10, 142);
             this.label4.Name = "label4";
@@ -242,6 +247,7 @@ namespace OBDATRA.PerForm
             // 
             // label5
             // 
+            this.label5.AutoSize = true;
             this.label5.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label5.Location = new System.Drawing.Point(10, 171);
             this.label5.Name = "label5";
@@ -258,6 +264,7 @@ namespace OBDATRA.PerForm
             // 
             // label6
             // 
+            this.label6.AutoSize = true;
             this.label6.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label6.Location = new System.Drawing.Point(10, 200);
             this.label6.Name = "label6";
@@ -274,6 +281,7 @@ namespace OBDATRA.PerForm
             // 
             // label7
             // 
+            this.label7.AutoSize = true;
             this.label7.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label7.Location = new System.Drawing.Point(10, 229);
             this.label7.Name = "label7";
@@ -290,6 +298,7 @@ namespace OBDATRA.PerForm
             // 
             // label8
             // 
+            this.label8.AutoSize = true;
             this.label8.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label8.Location = new System.Drawing.Point(10, 258);
             this.label8.Name = "label8";
@@ -306,6 +315,7 @@ namespace OBDATRA.PerForm
             // 
             // label9
             // 
+            this.label9.AutoSize = true;
             this.label9.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label9.Location = new System.Drawing.Point(10, 287);
             this.label9.Name = "label9";
@@ -322,6 +332,7 @@ namespace OBDATRA.PerForm
             // 
             // label10
             // 
+            this.label10.AutoSize = true;
             this.label10.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label10.Location = new System.Drawing.Point(450, 26);
             this.label10.Name = "label10";
@@ -338,6 +349,7 @@ namespace OBDATRA.PerForm
             // 
             // label11
             // 
+            this.label11.AutoSize = true;
             this.label11.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label11.Location = new System.Drawing.Point(450, 55);
             this.label11.Name = "label11";
@@ -355,6 +367,7 @@ namespace OBDATRA.PerForm
             // 
             // label12
             // 
+            this.label12.AutoSize = true;
             this.label12.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label12.Location = new System.Drawing.Point(450, 84);
             this.label12.Name = "label12";
@@ -371,6 +384,7 @@ namespace OBDATRA.PerForm
             // 
             // label13
             // 
+            this.label13.AutoSize = true;
             this.label13.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label13.Location = new System.Drawing.Point(450, 113);
             this.label13.Name = "label13";
@@ -388,6 +402,7 @@ namespace OBDATRA.PerForm
             // 
             // label14
             // 
+            this.label14.AutoSize = true;
             this.label14.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label14.Location = new System.Drawing.Point(450, 142);
             this.label14.Name = "label14";
@@ -405,6 +420,7 @@ namespace OBDATRA.PerForm
             // 
             // label15
             // 
+            this.label15.AutoSize = true;
             this.label15.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label15.Location = new System.Drawing.Point(450, 171);
             this.label15.Name = "label15";
@@ -422,6 +438,7 @@ namespace OBDATRA.PerForm
             // 
             // label16
             // 
+            this.label16.AutoSize = true;
             this.label16.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label16.Location = new System.Drawing.Point(450, 200);
             this.label16.Name = "label16";
@@ -439,6 +456,7 @@ namespace OBDATRA.PerForm
             // 
             // label17
             // 
+            this.label17.AutoSize = true;
             this.label17.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label17.Location = new System.Drawing.Point(450, 229);
             this.label17.Name = "label17";
@@ -456,6 +474,7 @@ namespace OBDATRA.PerForm
             // 
             // label18
             // 
+            this.label18.AutoSize = true;
             this.label18.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label18.Location = new System.Drawing.Point(450, 258);
             this.label18.Name = "label18";

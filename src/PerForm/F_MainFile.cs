@@ -93,7 +93,7 @@ namespace OBDATRA.PerForm
                 return;
             for (int i = 0; i < Fields.Length; i++)
             {
-                Box(Fields[i]).Text = dataGridView.CurrentRow.Cells[i].Value.ToString();
+                Box(Fields[i]).Text = Convert.ToString(dataGridView.CurrentRow.Cells[i].Value);
             }
         }
 

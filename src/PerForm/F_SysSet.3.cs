@@ -554,9 +554,11 @@ namespace OBDATRA.PerForm
         //-----------(0)
         private void dgv_BeiZhu_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
         {
+            // Mono raises CellEnter while it binds the grid, before its columns and values are all
+            // there; each handler here waits for the bound row's values.
             // Reads dgv_ShiPinLeiBie, whichever grid raised the event. RowCount > 0 guards the
             // indexer, but CurrentCell must also be set for RowIndex to be read.
-            if (dgv_ShiPinLeiBie.RowCount > 0)
+            if ((dgv_ShiPinLeiBie.RowCount > 0) && (dgv_ShiPinLeiBie[0, e.RowIndex].Value != null))
             {
                 // Same column-to-box mapping as the food-category block in Load: 0..7 from the
                 // table, 8 = running number.
@@ -579,7 +581,7 @@ namespace OBDATRA.PerForm
         {
             // Copies the supervising-agency row into its boxes. Column 2 is the running number,
             // not a stored value.
-            if (dgv_RiChangJianDuGuanLiJiGou.RowCount > 0)
+            if ((dgv_RiChangJianDuGuanLiJiGou.RowCount > 0) && (dgv_RiChangJianDuGuanLiJiGou[0, e.RowIndex].Value != null))
             {
                 txt_RiChangJianDuGuanLiJiGou_BianHao.Text = dgv_RiChangJianDuGuanLiJiGou[0, dgv_RiChangJianDuGuanLiJiGou.CurrentCell.RowIndex].Value.ToString();
                 txt_RiChangJianDuGuanLiJiGou.Text = dgv_RiChangJianDuGuanLiJiGou[1, dgv_RiChangJianDuGuanLiJiGou.CurrentCell.RowIndex].Value.ToString();
@@ -593,7 +595,7 @@ namespace OBDATRA.PerForm
         {
             // Copies the selected licence-type row. Column 0 is the table's first column, column 2
             // the running number.
-            if (dgv_FaZhengLeiBie.RowCount > 0)
+            if ((dgv_FaZhengLeiBie.RowCount > 0) && (dgv_FaZhengLeiBie[0, e.RowIndex].Value != null))
             {
                 txt_FaZhengLeiBie_BianHao.Text = dgv_FaZhengLeiBie[0, dgv_FaZhengLeiBie.CurrentCell.RowIndex].Value.ToString();
                 txt_FaZhengLeiBie.Text = dgv_FaZhengLeiBie[1, dgv_FaZhengLeiBie.CurrentCell.RowIndex].Value.ToString();
@@ -607,7 +609,7 @@ namespace OBDATRA.PerForm
         {
             // Fills the supervisor boxes from dgv_RiChangJianGuanRenYuan, in the same order as in
             // Load.
-            if (dgv_RiChangJianGuanRenYuan.RowCount > 0)
+            if ((dgv_RiChangJianGuanRenYuan.RowCount > 0) && (dgv_RiChangJianGuanRenYuan[0, e.RowIndex].Value != null))
             {
                 txt_RiChangJianGuanRenYuan_BianHao.Text = dgv_RiChangJianGuanRenYuan[0, dgv_RiChangJianGuanRenYuan.CurrentCell.RowIndex].Value.ToString();
                 txt_RiChangJianGuanRenYuan.Text = dgv_RiChangJianGuanRenYuan[1, dgv_RiChangJianGuanRenYuan.CurrentCell.RowIndex].Value.ToString();
@@ -621,7 +623,7 @@ namespace OBDATRA.PerForm
         {
             // Fills the inspector boxes from dgv_HeChaRenYuan. Column 2 is the display-only
             // running number.
-            if (dgv_HeChaRenYuan.RowCount > 0)
+            if ((dgv_HeChaRenYuan.RowCount > 0) && (dgv_HeChaRenYuan[0, e.RowIndex].Value != null))
             {
                 txt_HeChaRenYuan_BianHao.Text = dgv_HeChaRenYuan[0, dgv_HeChaRenYuan.CurrentCell.RowIndex].Value.ToString();
                 txt_HeChaRenYuan.Text = dgv_HeChaRenYuan[1, dgv_HeChaRenYuan.CurrentCell.RowIndex].Value.ToString();
@@ -634,7 +636,7 @@ namespace OBDATRA.PerForm
         {
             // Region grid has four columns: 0..2 from tb_XingzhengQuHua and 3 = running number.
             // Cells are read by data index, not by display position.
-            if (dgv_AreaCode.RowCount > 0)
+            if ((dgv_AreaCode.RowCount > 0) && (dgv_AreaCode[0, e.RowIndex].Value != null))
             {
                 txt_AreaCode_BianHao.Text = dgv_AreaCode[0, dgv_AreaCode.CurrentCell.RowIndex].Value.ToString();
                 txt_SName.Text = dgv_AreaCode[1, dgv_AreaCode.CurrentCell.RowIndex].Value.ToString();
@@ -648,7 +650,7 @@ namespace OBDATRA.PerForm
         {
 
             // Fills the signatory boxes from dgv_QianFaRen; column 2 is the running number.
-            if (dgv_QianFaRen.RowCount > 0)
+            if ((dgv_QianFaRen.RowCount > 0) && (dgv_QianFaRen[0, e.RowIndex].Value != null))
             {
                 txt_QianFaRen_BianHao.Text = dgv_QianFaRen[0, dgv_QianFaRen.CurrentCell.RowIndex].Value.ToString();
                 txt_QianFaRen.Text = dgv_QianFaRen[1, dgv_QianFaRen.CurrentCell.RowIndex].Value.ToString();
