@@ -13,6 +13,8 @@ namespace OBDATRA.PerForm
 {
     public partial class F_SysSet : System.Windows.Forms.Form
     {
+        private System.ComponentModel.IContainer components = null;
+
         MyAcessClass myAcessClass = new MyAcessClass();//数据库操作
         OBDATRA.ModuleClass.MyModule MyMC = new OBDATRA.ModuleClass.MyModule();//模块类使用
 

@@ -213,7 +213,6 @@ namespace OBDATRA.PerForm
         private DataGridViewTextBoxColumn Y_MingCheng;
         private DataGridViewTextBoxColumn Y_MingXi;
         private DataGridViewTextBoxColumn Y_BeiZhu;
-        private IContainer components;
 
         /// <summary>
         /// Releases the designer-created components only when called through Dispose(), not from

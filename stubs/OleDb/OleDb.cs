@@ -70,7 +70,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbCommand : IDisposable
+    public sealed class OleDbCommand
     {
         private readonly OleDbParameterCollection parameters = new OleDbParameterCollection();
 
@@ -134,10 +134,6 @@ namespace System.Data.OleDb
             }
             return new OleDbDataReader(table);
         }
-
-        public void Dispose()
-        {
-        }
     }
 
     public sealed class OleDbDataReader : IDisposable
@@ -172,10 +168,6 @@ namespace System.Data.OleDb
         public object this[string name]
         {
             get { return table.Rows[row][name]; }
-        }
-
-        public void Close()
-        {
         }
 
         public void Dispose()

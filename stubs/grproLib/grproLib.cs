@@ -1,7 +1,8 @@
 // Stand-in for the report engine's COM library (grproLib), not a renderer. A template (.grf) is
 // plain text here: LoadFromFile reads it, SaveToFile writes it back, and PrintPreview runs the
 // report's queries through the OleDb stand-in and shows, modal, the template's text, the header
-// row's fields and the detail rows. Only the members the program calls are here.
+// row's fields and the detail rows (the program asks only for a modal preview). Only the members
+// the program calls are here.
 using System;
 using System.Data;
 using System.Data.OleDb;
@@ -95,10 +96,7 @@ namespace grproLib
                 preview.Width = 700;
                 preview.Height = 500;
                 preview.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Text = text.ToString() });
-                if (ShowModal)
-                    preview.ShowDialog();
-                else
-                    preview.Show();
+                preview.ShowDialog();
             }
         }
 
