@@ -32,9 +32,16 @@ namespace OBDATRA.Tests
             F_Main main = new F_Main();
             string clock = null;
             var messages = Ui.Run(() => ShowMain(main),
-                f => clock = Ui.Get<ToolStripItem>(f, "StatusLabel_Time").Text,
-                f => { System.Threading.Thread.Sleep(1100); Application.DoEvents(); },
-                f => Assert.NotEqual(clock, Ui.Get<ToolStripItem>(f, "StatusLabel_Time").Text));
+                f =>
+                {
+                    clock = Ui.Get<ToolStripItem>(f, "StatusLabel_Time").Text;
+                    for (int i = 0; i < 50 && Ui.Get<ToolStripItem>(f, "StatusLabel_Time").Text == clock; i++)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        Application.DoEvents();
+                    }
+                    Assert.NotEqual(clock, Ui.Get<ToolStripItem>(f, "StatusLabel_Time").Text);
+                });
 
             Assert.Equal(new[] { Warned, Locked }, messages);
             Assert.False(main.key);
