@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using OBDATRA.DataClass;
 
@@ -19,10 +18,8 @@ namespace OBDATRA.PerForm
 
         private void F_FenFa_Load(object sender, EventArgs e)
         {
-            foreach (DataRow dr in myAcessClass.getDataSet("select RiChangJianDuGuanLiJiGou from tb_RiChangJianDuGuanLiJiGou").Tables[0].Rows)
-                cbo_JiGou.Items.Add(dr[0].ToString());
-            foreach (DataRow dr in myAcessClass.getDataSet("select RiChangJianGuanRenYuan from tb_RiChangJianGuanRenYuan").Tables[0].Rows)
-                cbo_RenYuan.Items.Add(dr[0].ToString());
+            F_MainFile.setComboBox(cbo_JiGou, "select RiChangJianDuGuanLiJiGou from tb_RiChangJianDuGuanLiJiGou");
+            F_MainFile.setComboBox(cbo_RenYuan, "select RiChangJianGuanRenYuan from tb_RiChangJianGuanRenYuan");
             setDataToGrid();
         }
 
@@ -32,11 +29,7 @@ namespace OBDATRA.PerForm
         private void setDataToGrid()
         {
             dataGridView1.DataSource = myAcessClass.getDataSet("select AutoID,ZhengHao,DanWeiMingCheng,ShengChanDiZhi,RiChangJianDuGuanLiJiGou,RiChangJianGuanRenYuan from tb_CYFWinfo order by AutoID").Tables[0];
-            string[] captions = { "识别号", "许可证编号", "生产者名称", "生产地址", "日常监督管理机构", "日常监督管理人员" };
-            for (int i = 0; i < captions.Length; i++)
-            {
-                dataGridView1.Columns[i].HeaderText = captions[i];
-            }
+            F_MainFile.setHeaderText(dataGridView1);
         }
 
         /// <summary>

@@ -37,10 +37,7 @@ namespace OBDATRA.PerForm
             }
             dataGridView1.DataSource = myAcessClass.getDataSet("select * from tb_CYFWinfo where " + F_MainFile.Fields[cbo_Field.SelectedIndex] + " like ? order by AutoID",
                 "%" + txt_KeyWord.Text.Trim() + "%").Tables[0];
-            for (int i = 0; i < F_MainFile.Captions.Length; i++)
-            {
-                dataGridView1.Columns[i].HeaderText = F_MainFile.Captions[i];
-            }
+            F_MainFile.setHeaderText(dataGridView1);
             lbl_Count.Text = "共 " + dataGridView1.Rows.Count + " 条记录";
         }
 

@@ -56,12 +56,23 @@ namespace OBDATRA.PerForm
         /// <summary>
         /// 用查询结果的第一列填充组合框
         /// </summary>
-        private void setComboBox(ComboBox comboBox, string sql)
+        public static void setComboBox(ComboBox comboBox, string sql)
         {
             comboBox.Items.Clear();
-            foreach (DataRow dr in myAcessClass.getDataSet(sql).Tables[0].Rows)
+            foreach (DataRow dr in new MyAcessClass().getDataSet(sql).Tables[0].Rows)
             {
                 comboBox.Items.Add(dr[0].ToString());
+            }
+        }
+
+        /// <summary>
+        /// tb_CYFWinfo 各列在列表中的标题
+        /// </summary>
+        public static void setHeaderText(DataGridView grid)
+        {
+            foreach (DataGridViewColumn column in grid.Columns)
+            {
+                column.HeaderText = Captions[Array.IndexOf(Fields, column.DataPropertyName)];
             }
         }
         #endregion
@@ -73,10 +84,7 @@ namespace OBDATRA.PerForm
         public void setDataToGrid()
         {
             dataGridView.DataSource = myAcessClass.getDataSet("select * from tb_CYFWinfo order by AutoID").Tables[0];
-            for (int i = 0; i < Captions.Length; i++)
-            {
-                dataGridView.Columns[i].HeaderText = Captions[i];
-            }
+            setHeaderText(dataGridView);
             if (dataGridView.Rows.Count > 0)
             {
                 dataGridView.CurrentCell = dataGridView[1, 0];

@@ -15,7 +15,7 @@ namespace OBDATRA.Tests
         }
 
         /// <summary>
-        /// Opens the detail table of the only record, as the licence form's 品种明细 button does.
+        /// Opens the licence form as the menu does; its 品种明细 button then opens the detail table.
         /// </summary>
         static void Open()
         {
