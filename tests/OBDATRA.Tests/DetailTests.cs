@@ -86,6 +86,20 @@ namespace OBDATRA.Tests
         }
 
         [Fact]
+        public void FullCategory_ListsEachWholeNameOnce()
+        {
+            var messages = Ui.Run(Open,
+                f => Ui.Click(f, "btn_MingXi"),
+                f => AddRow(f, "糕点类", "2401"),
+                f => AddRow(f, "糕点", "2402"),
+                f => AddRow(f, "糕点类", "2403"),
+                f => f.Close());
+
+            Assert.Equal(new[] { "添加成功！", "添加成功！", "添加成功！", "更新完整类别成功！" }, messages);
+            Assert.Equal("糕点类,糕点", Ui.Sql("select FullLeiBie from tb_CYFWinfo").Rows[0][0]);
+        }
+
+        [Fact]
         public void CategoryPicker_FillsTheFiveDetailBoxes()
         {
             new MyAcessClass().ins_upd_delDB("insert into tb_ShiPinLieBie(ShiPinLieBie,BianMa,Y_LeiBie,Y_BianHao,Y_MingCheng,Y_MingXi,Y_BeiZhu) values('糕点','24','糕点','2401','热加工糕点','蛋糕','无')");
