@@ -44,8 +44,7 @@ namespace OBDATRA.ModuleClass
             foreach (DataRow dr in m_dataTable.Rows)
             {
                 // Column 1 must convert to float for every row. maxValue starts at 0, so if all
-                // values are zero or negative, the bar heights below divide by zero or by a
-                // non-positive number.
+                // values are zero or negative, every bar below is drawn with height 0.
                 if (maxValue < Convert.ToSingle(dr[1]))
                     maxValue = Convert.ToSingle(dr[1]);
             }
@@ -66,10 +65,9 @@ namespace OBDATRA.ModuleClass
 
             //Draw title
             graph.DrawString(GraphTitle, new Font(FontFormat, 14), Brushes.Black, new PointF(7, 35));
-            // Integer division: VALUE_WIDTH / (rows * 2) truncates before the float conversion,
-            // e.g. width 650 with 3 rows gives 400 / 6 = 66, not 66.67. An empty table divides by
-            // zero here.
-            float barWidth = VALUE_WIDTH / (m_dataTable.Rows.Count * 2);
+            // Float division: width 650 with 3 rows gives 400 / 6 = 66.67. The caller draws no
+            // chart for an empty table.
+            float barWidth = (float)VALUE_WIDTH / (m_dataTable.Rows.Count * 2);
             float barHeight = m_dataTable.Rows.Count;
             // Each bar is followed by a gap of equal width, so each row takes barWidth * 2 of
             // VALUE_WIDTH. The first bar starts half a bar in from the y axis.
@@ -78,7 +76,7 @@ namespace OBDATRA.ModuleClass
             for (int i = 0; i < m_dataTable.Rows.Count; i++)
             {
                 //Map data value to graph value
-                barHeight = Convert.ToSingle(m_dataTable.Rows[i][1]) * 300 / maxValue;
+                barHeight = maxValue > 0 ? Convert.ToSingle(m_dataTable.Rows[i][1]) * 300 / maxValue : 0;
                 // Bars rise from the x axis at TOP + VALUE_HEIGHT. The bar height is scaled to at
                 // most 300, so with m_height under 450 the tallest bar reaches above TOP.
                 drawPointF.Y = TOP + VALUE_HEIGHT - barHeight;
@@ -100,6 +98,7 @@ namespace OBDATRA.ModuleClass
             StringFormat strFormat = new StringFormat(StringFormatFlags.DirectionVertical);
             graph.DrawString(YLabelName, new Font(FontFormat, 12), Brushes.Blue, new PointF(LEFT - 25, TOP), strFormat);
 
+            graph.Dispose();
             //display legend
             output = DrawLegend(output);
             return output;
@@ -127,6 +126,9 @@ namespace OBDATRA.ModuleClass
                 SolidBrush sb1 = new SolidBrush(Color.Black);
                 graphLegend.DrawString(text, f, sb1, m_legendWidth * 2, m_height - 90 - BaseVerticalGap);
                 BaseVerticalGap += m_legendWidth + 5;
+                sb.Dispose();
+                f.Dispose();
+                sb1.Dispose();
             }
 
             //Draw legend outline
@@ -137,6 +139,9 @@ namespace OBDATRA.ModuleClass
 
             //Draw legend on top of the background graph
             graphBackground.DrawImage(legend, m_width - 180, 10);
+            graphLegend.Dispose();
+            graphBackground.Dispose();
+            legend.Dispose();
             return graph;
         }
     }

@@ -70,6 +70,7 @@ namespace OBDATRA.PerForm
                         txt_JiBenXinXi_3.Text = MyReader[2].ToString();//发证机关
                     }
                 }
+                MyReader.Dispose();
             }
             //──────────────────────
             //“行政区划”面板
@@ -237,10 +238,8 @@ namespace OBDATRA.PerForm
                     dgv_ShiPinLeiBie.Columns[7].Width = 200;
                     dgv_ShiPinLeiBie.Columns[8].Width = 60;
 
-                    // The details are filled only when the grid shows at least two rows. With
-                    // exactly one row, the text boxes keep their previous contents until a cell is
-                    // entered.
-                    if (dgv_ShiPinLeiBie.RowCount > 1)
+                    // The details are filled whenever the grid shows at least one row.
+                    if (dgv_ShiPinLeiBie.RowCount > 0)
                     {
                         // Columns 0..7 map to the id box, category name, code and SS_1..SS_5;
                         // column 8 is the running number. dgv_BeiZhu_CellEnter repeats this
@@ -296,9 +295,9 @@ namespace OBDATRA.PerForm
                 dgv_RiChangJianDuGuanLiJiGou.Columns[2].Width = 60;
                 dgv_RiChangJianDuGuanLiJiGou.Columns[1].Width = 300;
 
-                // Needs at least two rows before the details are filled, same rule as the
+                // Needs at least one row before the details are filled, same rule as the
                 // food-category tab.
-                if (dgv_RiChangJianDuGuanLiJiGou.RowCount > 1)
+                if (dgv_RiChangJianDuGuanLiJiGou.RowCount > 0)
                 {
                     txt_RiChangJianDuGuanLiJiGou_BianHao.Text = dgv_RiChangJianDuGuanLiJiGou[0, dgv_RiChangJianDuGuanLiJiGou.CurrentCell.RowIndex].Value.ToString();
                     txt_RiChangJianDuGuanLiJiGou.Text = dgv_RiChangJianDuGuanLiJiGou[1, dgv_RiChangJianDuGuanLiJiGou.CurrentCell.RowIndex].Value.ToString();
@@ -344,7 +343,7 @@ namespace OBDATRA.PerForm
                 dgv_FaZhengLeiBie.Columns[2].Width = 60;
                 dgv_FaZhengLeiBie.Columns[1].Width = 300;
 
-                if (dgv_FaZhengLeiBie.RowCount > 1)
+                if (dgv_FaZhengLeiBie.RowCount > 0)
                 {
                     txt_FaZhengLeiBie_BianHao.Text = dgv_FaZhengLeiBie[0, dgv_FaZhengLeiBie.CurrentCell.RowIndex].Value.ToString();
                     txt_FaZhengLeiBie.Text = dgv_FaZhengLeiBie[1, dgv_FaZhengLeiBie.CurrentCell.RowIndex].Value.ToString();
@@ -390,7 +389,7 @@ namespace OBDATRA.PerForm
                 dgv_QianFaRen.Columns[2].Width = 60;
                 dgv_QianFaRen.Columns[1].Width = 300;
 
-                if (dgv_QianFaRen.RowCount > 1)
+                if (dgv_QianFaRen.RowCount > 0)
                 {
                     txt_QianFaRen_BianHao.Text = dgv_QianFaRen[0, dgv_QianFaRen.CurrentCell.RowIndex].Value.ToString();
                     txt_QianFaRen.Text = dgv_QianFaRen[1, dgv_QianFaRen.CurrentCell.RowIndex].Value.ToString();
@@ -436,7 +435,7 @@ namespace OBDATRA.PerForm
                 dgv_RiChangJianGuanRenYuan.Columns[2].Width = 60;
                 dgv_RiChangJianGuanRenYuan.Columns[1].Width = 300;
 
-                if (dgv_RiChangJianGuanRenYuan.RowCount > 1)
+                if (dgv_RiChangJianGuanRenYuan.RowCount > 0)
                 {
                     txt_RiChangJianGuanRenYuan_BianHao.Text = dgv_RiChangJianGuanRenYuan[0, dgv_RiChangJianGuanRenYuan.CurrentCell.RowIndex].Value.ToString();
                     txt_RiChangJianGuanRenYuan.Text = dgv_RiChangJianGuanRenYuan[1, dgv_RiChangJianGuanRenYuan.CurrentCell.RowIndex].Value.ToString();
@@ -482,7 +481,7 @@ namespace OBDATRA.PerForm
                 dgv_HeChaRenYuan.Columns[2].Width = 60;
                 dgv_HeChaRenYuan.Columns[1].Width = 300;
 
-                if (dgv_HeChaRenYuan.RowCount > 1)
+                if (dgv_HeChaRenYuan.RowCount > 0)
                 {
                     txt_HeChaRenYuan_BianHao.Text = dgv_HeChaRenYuan[0, dgv_HeChaRenYuan.CurrentCell.RowIndex].Value.ToString();
                     txt_HeChaRenYuan.Text = dgv_HeChaRenYuan[1, dgv_HeChaRenYuan.CurrentCell.RowIndex].Value.ToString();
