@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -35,6 +36,8 @@ namespace OBDATRA.Tests
             AddRecord("SC2", "海门食品厂", "新办");
             AddRecord("SC3", "南通\"甜\"点, 厂", "换证");
             string csv = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+            // Mono's save dialog opens on the desktop folder and warns first when it is missing
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
 
             var messages = Ui.Run(() => Open("高级查询/导出"),
                 f =>
