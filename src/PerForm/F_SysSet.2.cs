@@ -12,10 +12,6 @@ namespace OBDATRA.PerForm
     /// </summary>
     public partial class F_SysSet : Form
     {
-        /// <summary>
-        /// Designer-built layout: several tabs share handlers named after other lists, e.g. the
-        /// signer tab uses SuoShuQuYu handlers.
-        /// </summary>
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -120,14 +116,14 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianDuGuanLiJiGou_save = new System.Windows.Forms.Button();
             this.groupBox15 = new System.Windows.Forms.GroupBox();
             this.dgv_RiChangJianDuGuanLiJiGou = new System.Windows.Forms.DataGridView();
-            this.ID_DanWeiXingZhi = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ID_RiChangJianDuGuanLiJiGou = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.RiChangJianDuGuanLiJiGou = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tPage_ShiPinLeiBie = new System.Windows.Forms.TabPage();
             this.btn_ShiPinLeiBie_input = new System.Windows.Forms.Button();
             this.txt_ShiPinLeiBie_BianHao = new System.Windows.Forms.TextBox();
             this.btn_ShiPinLeiBie_attach = new System.Windows.Forms.Button();
             this.btn_ShiPinLeiBie_close = new System.Windows.Forms.Button();
-            this.btn_BeiZhu_exit = new System.Windows.Forms.Button();
+            this.btn_ShiPinLeiBie_exit = new System.Windows.Forms.Button();
             this.label25 = new System.Windows.Forms.Label();
             this.btn_ShiPinLeiBie_delete = new System.Windows.Forms.Button();
             this.btn_ShiPinLeiBie_update = new System.Windows.Forms.Button();
@@ -189,7 +185,7 @@ namespace OBDATRA.PerForm
             this.btn_AreaCode_save = new System.Windows.Forms.Button();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.dgv_AreaCode = new System.Windows.Forms.DataGridView();
-            this.ID_LeiBie = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ID_XingZhengQuHua = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tPage_JiBenXinXi = new System.Windows.Forms.TabPage();
@@ -342,7 +338,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianGuanRenYuan_exit.TabIndex = 14;
             this.btn_RiChangJianGuanRenYuan_exit.Text = "退 出";
             this.btn_RiChangJianGuanRenYuan_exit.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianGuanRenYuan_exit.Click += new System.EventHandler(this.btn_JingBanRen_exit_Click);
+            this.btn_RiChangJianGuanRenYuan_exit.Click += new System.EventHandler(this.btn_RiChangJianGuanRenYuan_exit_Click);
             // 
             // label31
             // 
@@ -411,7 +407,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianGuanRenYuan_delete.TabIndex = 12;
             this.btn_RiChangJianGuanRenYuan_delete.Text = "删 除";
             this.btn_RiChangJianGuanRenYuan_delete.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianGuanRenYuan_delete.Click += new System.EventHandler(this.btn_JingBanRen_delete_Click);
+            this.btn_RiChangJianGuanRenYuan_delete.Click += new System.EventHandler(this.btn_RiChangJianGuanRenYuan_delete_Click);
             // 
             // txt_RiChangJianGuanRenYuan_BianHao
             // 
@@ -430,7 +426,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianGuanRenYuan_update.TabIndex = 11;
             this.btn_RiChangJianGuanRenYuan_update.Text = "修 改";
             this.btn_RiChangJianGuanRenYuan_update.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianGuanRenYuan_update.Click += new System.EventHandler(this.btn_JingBanRen_update_Click);
+            this.btn_RiChangJianGuanRenYuan_update.Click += new System.EventHandler(this.btn_RiChangJianGuanRenYuan_update_Click);
             // 
             // btn_RiChangJianGuanRenYuan_add
             // 
@@ -440,7 +436,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianGuanRenYuan_add.TabIndex = 10;
             this.btn_RiChangJianGuanRenYuan_add.Text = "添 加";
             this.btn_RiChangJianGuanRenYuan_add.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianGuanRenYuan_add.Click += new System.EventHandler(this.btn_JingBanRen_add_Click);
+            this.btn_RiChangJianGuanRenYuan_add.Click += new System.EventHandler(this.btn_RiChangJianGuanRenYuan_add_Click);
             // 
             // btn_RiChangJianGuanRenYuan_cancel
             // 
@@ -450,7 +446,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianGuanRenYuan_cancel.TabIndex = 9;
             this.btn_RiChangJianGuanRenYuan_cancel.Text = "取 消";
             this.btn_RiChangJianGuanRenYuan_cancel.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianGuanRenYuan_cancel.Click += new System.EventHandler(this.btn_JingBanRen_cancel_Click);
+            this.btn_RiChangJianGuanRenYuan_cancel.Click += new System.EventHandler(this.btn_RiChangJianGuanRenYuan_cancel_Click);
             // 
             // btn_RiChangJianGuanRenYuan_save
             // 
@@ -460,7 +456,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianGuanRenYuan_save.TabIndex = 8;
             this.btn_RiChangJianGuanRenYuan_save.Text = "保 存";
             this.btn_RiChangJianGuanRenYuan_save.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianGuanRenYuan_save.Click += new System.EventHandler(this.btn_JingBanRen_save_Click);
+            this.btn_RiChangJianGuanRenYuan_save.Click += new System.EventHandler(this.btn_RiChangJianGuanRenYuan_save_Click);
             // 
             // groupBox13
             // 
@@ -496,7 +492,7 @@ namespace OBDATRA.PerForm
             this.dgv_RiChangJianGuanRenYuan.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dgv_RiChangJianGuanRenYuan.Size = new System.Drawing.Size(354, 428);
             this.dgv_RiChangJianGuanRenYuan.TabIndex = 1;
-            this.dgv_RiChangJianGuanRenYuan.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_JingBanRen_CellEnter);
+            this.dgv_RiChangJianGuanRenYuan.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_RiChangJianGuanRenYuan_CellEnter);
             // 
             // ID_RiChangJianGuanRenYuan
             // 
@@ -544,7 +540,7 @@ namespace OBDATRA.PerForm
             this.btn_QianFaRen_exit.TabIndex = 14;
             this.btn_QianFaRen_exit.Text = "退 出";
             this.btn_QianFaRen_exit.UseVisualStyleBackColor = true;
-            this.btn_QianFaRen_exit.Click += new System.EventHandler(this.btn_SuoShuQuYu_exit_Click);
+            this.btn_QianFaRen_exit.Click += new System.EventHandler(this.btn_QianFaRen_exit_Click);
             // 
             // label29
             // 
@@ -613,7 +609,7 @@ namespace OBDATRA.PerForm
             this.btn_QianFaRen_delete.TabIndex = 12;
             this.btn_QianFaRen_delete.Text = "删 除";
             this.btn_QianFaRen_delete.UseVisualStyleBackColor = true;
-            this.btn_QianFaRen_delete.Click += new System.EventHandler(this.btn_SuoShuQuYu_delete_Click);
+            this.btn_QianFaRen_delete.Click += new System.EventHandler(this.btn_QianFaRen_delete_Click);
             // 
             // txt_QianFaRen_BianHao
             // 
@@ -632,7 +628,7 @@ namespace OBDATRA.PerForm
             this.btn_QianFaRen_update.TabIndex = 11;
             this.btn_QianFaRen_update.Text = "修 改";
             this.btn_QianFaRen_update.UseVisualStyleBackColor = true;
-            this.btn_QianFaRen_update.Click += new System.EventHandler(this.btn_SuoShuQuYu_update_Click);
+            this.btn_QianFaRen_update.Click += new System.EventHandler(this.btn_QianFaRen_update_Click);
             // 
             // btn_QianFaRen_add
             // 
@@ -642,7 +638,7 @@ namespace OBDATRA.PerForm
             this.btn_QianFaRen_add.TabIndex = 10;
             this.btn_QianFaRen_add.Text = "添 加";
             this.btn_QianFaRen_add.UseVisualStyleBackColor = true;
-            this.btn_QianFaRen_add.Click += new System.EventHandler(this.btn_SuoShuQuYu_add_Click);
+            this.btn_QianFaRen_add.Click += new System.EventHandler(this.btn_QianFaRen_add_Click);
             // 
             // btn_QianFaRen_cancel
             // 
@@ -652,7 +648,7 @@ namespace OBDATRA.PerForm
             this.btn_QianFaRen_cancel.TabIndex = 9;
             this.btn_QianFaRen_cancel.Text = "取 消";
             this.btn_QianFaRen_cancel.UseVisualStyleBackColor = true;
-            this.btn_QianFaRen_cancel.Click += new System.EventHandler(this.btn_SuoShuQuYu_cancel_Click);
+            this.btn_QianFaRen_cancel.Click += new System.EventHandler(this.btn_QianFaRen_cancel_Click);
             // 
             // btn_QianFaRen_save
             // 
@@ -662,7 +658,7 @@ namespace OBDATRA.PerForm
             this.btn_QianFaRen_save.TabIndex = 8;
             this.btn_QianFaRen_save.Text = "保 存";
             this.btn_QianFaRen_save.UseVisualStyleBackColor = true;
-            this.btn_QianFaRen_save.Click += new System.EventHandler(this.btn_SuoShuQuYu_save_Click);
+            this.btn_QianFaRen_save.Click += new System.EventHandler(this.btn_QianFaRen_save_Click);
             // 
             // groupBox11
             // 
@@ -698,7 +694,7 @@ namespace OBDATRA.PerForm
             this.dgv_QianFaRen.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dgv_QianFaRen.Size = new System.Drawing.Size(354, 428);
             this.dgv_QianFaRen.TabIndex = 1;
-            this.dgv_QianFaRen.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_SuoShuQuYu_CellEnter);
+            this.dgv_QianFaRen.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_QianFaRen_CellEnter);
             // 
             // ID_QianFaRen
             // 
@@ -948,7 +944,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianDuGuanLiJiGou_exit.TabIndex = 14;
             this.btn_RiChangJianDuGuanLiJiGou_exit.Text = "退 出";
             this.btn_RiChangJianDuGuanLiJiGou_exit.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianDuGuanLiJiGou_exit.Click += new System.EventHandler(this.btn_DanWeiXingZhi_exit_Click);
+            this.btn_RiChangJianDuGuanLiJiGou_exit.Click += new System.EventHandler(this.btn_RiChangJianDuGuanLiJiGou_exit_Click);
             // 
             // label33
             // 
@@ -1017,7 +1013,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianDuGuanLiJiGou_delete.TabIndex = 12;
             this.btn_RiChangJianDuGuanLiJiGou_delete.Text = "删 除";
             this.btn_RiChangJianDuGuanLiJiGou_delete.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianDuGuanLiJiGou_delete.Click += new System.EventHandler(this.btn_DanWeiXingZhi_delete_Click);
+            this.btn_RiChangJianDuGuanLiJiGou_delete.Click += new System.EventHandler(this.btn_RiChangJianDuGuanLiJiGou_delete_Click);
             // 
             // txt_RiChangJianDuGuanLiJiGou_BianHao
             // 
@@ -1036,7 +1032,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianDuGuanLiJiGou_update.TabIndex = 11;
             this.btn_RiChangJianDuGuanLiJiGou_update.Text = "修 改";
             this.btn_RiChangJianDuGuanLiJiGou_update.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianDuGuanLiJiGou_update.Click += new System.EventHandler(this.btn_DanWeiXingZhi_update_Click);
+            this.btn_RiChangJianDuGuanLiJiGou_update.Click += new System.EventHandler(this.btn_RiChangJianDuGuanLiJiGou_update_Click);
             // 
             // btn_RiChangJianDuGuanLiJiGou_add
             // 
@@ -1046,7 +1042,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianDuGuanLiJiGou_add.TabIndex = 10;
             this.btn_RiChangJianDuGuanLiJiGou_add.Text = "添 加";
             this.btn_RiChangJianDuGuanLiJiGou_add.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianDuGuanLiJiGou_add.Click += new System.EventHandler(this.btn_DanWeiXingZhi_add_Click);
+            this.btn_RiChangJianDuGuanLiJiGou_add.Click += new System.EventHandler(this.btn_RiChangJianDuGuanLiJiGou_add_Click);
             // 
             // btn_RiChangJianDuGuanLiJiGou_cancel
             // 
@@ -1056,7 +1052,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianDuGuanLiJiGou_cancel.TabIndex = 9;
             this.btn_RiChangJianDuGuanLiJiGou_cancel.Text = "取 消";
             this.btn_RiChangJianDuGuanLiJiGou_cancel.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianDuGuanLiJiGou_cancel.Click += new System.EventHandler(this.btn_DanWeiXingZhi_cancel_Click);
+            this.btn_RiChangJianDuGuanLiJiGou_cancel.Click += new System.EventHandler(this.btn_RiChangJianDuGuanLiJiGou_cancel_Click);
             // 
             // btn_RiChangJianDuGuanLiJiGou_save
             // 
@@ -1066,7 +1062,7 @@ namespace OBDATRA.PerForm
             this.btn_RiChangJianDuGuanLiJiGou_save.TabIndex = 8;
             this.btn_RiChangJianDuGuanLiJiGou_save.Text = "保 存";
             this.btn_RiChangJianDuGuanLiJiGou_save.UseVisualStyleBackColor = true;
-            this.btn_RiChangJianDuGuanLiJiGou_save.Click += new System.EventHandler(this.btn_DanWeiXingZhi_save_Click);
+            this.btn_RiChangJianDuGuanLiJiGou_save.Click += new System.EventHandler(this.btn_RiChangJianDuGuanLiJiGou_save_Click);
             // 
             // groupBox15
             // 
@@ -1092,7 +1088,7 @@ namespace OBDATRA.PerForm
             this.dgv_RiChangJianDuGuanLiJiGou.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle10;
             this.dgv_RiChangJianDuGuanLiJiGou.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_RiChangJianDuGuanLiJiGou.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.ID_DanWeiXingZhi,
+            this.ID_RiChangJianDuGuanLiJiGou,
             this.RiChangJianDuGuanLiJiGou});
             this.dgv_RiChangJianDuGuanLiJiGou.Location = new System.Drawing.Point(6, 13);
             this.dgv_RiChangJianDuGuanLiJiGou.Name = "dgv_RiChangJianDuGuanLiJiGou";
@@ -1102,16 +1098,16 @@ namespace OBDATRA.PerForm
             this.dgv_RiChangJianDuGuanLiJiGou.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dgv_RiChangJianDuGuanLiJiGou.Size = new System.Drawing.Size(354, 428);
             this.dgv_RiChangJianDuGuanLiJiGou.TabIndex = 1;
-            this.dgv_RiChangJianDuGuanLiJiGou.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_DanWeiXingZhi_CellEnter);
+            this.dgv_RiChangJianDuGuanLiJiGou.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_RiChangJianDuGuanLiJiGou_CellEnter);
             // 
-            // ID_DanWeiXingZhi
+            // ID_RiChangJianDuGuanLiJiGou
             // 
-            this.ID_DanWeiXingZhi.DataPropertyName = "ID_RiChangJianDuGuanLiJiGou";
+            this.ID_RiChangJianDuGuanLiJiGou.DataPropertyName = "ID_RiChangJianDuGuanLiJiGou";
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.ID_DanWeiXingZhi.DefaultCellStyle = dataGridViewCellStyle11;
-            this.ID_DanWeiXingZhi.HeaderText = "识别号";
-            this.ID_DanWeiXingZhi.Name = "ID_DanWeiXingZhi";
-            this.ID_DanWeiXingZhi.ReadOnly = true;
+            this.ID_RiChangJianDuGuanLiJiGou.DefaultCellStyle = dataGridViewCellStyle11;
+            this.ID_RiChangJianDuGuanLiJiGou.HeaderText = "识别号";
+            this.ID_RiChangJianDuGuanLiJiGou.Name = "ID_RiChangJianDuGuanLiJiGou";
+            this.ID_RiChangJianDuGuanLiJiGou.ReadOnly = true;
             // 
             // RiChangJianDuGuanLiJiGou
             // 
@@ -1128,7 +1124,7 @@ namespace OBDATRA.PerForm
             this.tPage_ShiPinLeiBie.Controls.Add(this.txt_ShiPinLeiBie_BianHao);
             this.tPage_ShiPinLeiBie.Controls.Add(this.btn_ShiPinLeiBie_attach);
             this.tPage_ShiPinLeiBie.Controls.Add(this.btn_ShiPinLeiBie_close);
-            this.tPage_ShiPinLeiBie.Controls.Add(this.btn_BeiZhu_exit);
+            this.tPage_ShiPinLeiBie.Controls.Add(this.btn_ShiPinLeiBie_exit);
             this.tPage_ShiPinLeiBie.Controls.Add(this.label25);
             this.tPage_ShiPinLeiBie.Controls.Add(this.btn_ShiPinLeiBie_delete);
             this.tPage_ShiPinLeiBie.Controls.Add(this.btn_ShiPinLeiBie_update);
@@ -1188,15 +1184,15 @@ namespace OBDATRA.PerForm
             this.btn_ShiPinLeiBie_close.UseVisualStyleBackColor = true;
             this.btn_ShiPinLeiBie_close.Click += new System.EventHandler(this.btn_ShiPinLeiBie_close_Click);
             // 
-            // btn_BeiZhu_exit
+            // btn_ShiPinLeiBie_exit
             // 
-            this.btn_BeiZhu_exit.Location = new System.Drawing.Point(572, 469);
-            this.btn_BeiZhu_exit.Name = "btn_BeiZhu_exit";
-            this.btn_BeiZhu_exit.Size = new System.Drawing.Size(66, 25);
-            this.btn_BeiZhu_exit.TabIndex = 14;
-            this.btn_BeiZhu_exit.Text = "退 出";
-            this.btn_BeiZhu_exit.UseVisualStyleBackColor = true;
-            this.btn_BeiZhu_exit.Click += new System.EventHandler(this.btn_BeiZhu_exit_Click);
+            this.btn_ShiPinLeiBie_exit.Location = new System.Drawing.Point(572, 469);
+            this.btn_ShiPinLeiBie_exit.Name = "btn_ShiPinLeiBie_exit";
+            this.btn_ShiPinLeiBie_exit.Size = new System.Drawing.Size(66, 25);
+            this.btn_ShiPinLeiBie_exit.TabIndex = 14;
+            this.btn_ShiPinLeiBie_exit.Text = "退 出";
+            this.btn_ShiPinLeiBie_exit.UseVisualStyleBackColor = true;
+            this.btn_ShiPinLeiBie_exit.Click += new System.EventHandler(this.btn_ShiPinLeiBie_exit_Click);
             // 
             // label25
             // 
@@ -1216,7 +1212,7 @@ namespace OBDATRA.PerForm
             this.btn_ShiPinLeiBie_delete.TabIndex = 12;
             this.btn_ShiPinLeiBie_delete.Text = "删 除";
             this.btn_ShiPinLeiBie_delete.UseVisualStyleBackColor = true;
-            this.btn_ShiPinLeiBie_delete.Click += new System.EventHandler(this.btn_BeiZhu_delete_Click);
+            this.btn_ShiPinLeiBie_delete.Click += new System.EventHandler(this.btn_ShiPinLeiBie_delete_Click);
             // 
             // btn_ShiPinLeiBie_update
             // 
@@ -1226,7 +1222,7 @@ namespace OBDATRA.PerForm
             this.btn_ShiPinLeiBie_update.TabIndex = 11;
             this.btn_ShiPinLeiBie_update.Text = "修 改";
             this.btn_ShiPinLeiBie_update.UseVisualStyleBackColor = true;
-            this.btn_ShiPinLeiBie_update.Click += new System.EventHandler(this.btn_BeiZhu_update_Click);
+            this.btn_ShiPinLeiBie_update.Click += new System.EventHandler(this.btn_ShiPinLeiBie_update_Click);
             // 
             // btn_ShiPinLeiBie_add
             // 
@@ -1236,7 +1232,7 @@ namespace OBDATRA.PerForm
             this.btn_ShiPinLeiBie_add.TabIndex = 10;
             this.btn_ShiPinLeiBie_add.Text = "添 加";
             this.btn_ShiPinLeiBie_add.UseVisualStyleBackColor = true;
-            this.btn_ShiPinLeiBie_add.Click += new System.EventHandler(this.btn_BeiZhu_add_Click);
+            this.btn_ShiPinLeiBie_add.Click += new System.EventHandler(this.btn_ShiPinLeiBie_add_Click);
             // 
             // btn_ShiPinLeiBie_cancel
             // 
@@ -1246,7 +1242,7 @@ namespace OBDATRA.PerForm
             this.btn_ShiPinLeiBie_cancel.TabIndex = 9;
             this.btn_ShiPinLeiBie_cancel.Text = "取 消";
             this.btn_ShiPinLeiBie_cancel.UseVisualStyleBackColor = true;
-            this.btn_ShiPinLeiBie_cancel.Click += new System.EventHandler(this.btn_BeiZhu_cancel_Click);
+            this.btn_ShiPinLeiBie_cancel.Click += new System.EventHandler(this.btn_ShiPinLeiBie_cancel_Click);
             // 
             // btn_ShiPinLeiBie_save
             // 
@@ -1557,7 +1553,7 @@ namespace OBDATRA.PerForm
             this.dgv_ShiPinLeiBie.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_ShiPinLeiBie.Size = new System.Drawing.Size(697, 193);
             this.dgv_ShiPinLeiBie.TabIndex = 1;
-            this.dgv_ShiPinLeiBie.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_BeiZhu_CellEnter);
+            this.dgv_ShiPinLeiBie.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_ShiPinLeiBie_CellEnter);
             // 
             // ID_ShiPinLieBie
             // 
@@ -1683,7 +1679,7 @@ namespace OBDATRA.PerForm
             this.btn_AreaCode_exit.TabIndex = 7;
             this.btn_AreaCode_exit.Text = "退 出";
             this.btn_AreaCode_exit.UseVisualStyleBackColor = true;
-            this.btn_AreaCode_exit.Click += new System.EventHandler(this.btn_LeiBie_exit_Click);
+            this.btn_AreaCode_exit.Click += new System.EventHandler(this.btn_AreaCode_exit_Click);
             // 
             // txt_AreaCode_BianHao
             // 
@@ -1772,7 +1768,7 @@ namespace OBDATRA.PerForm
             this.btn_AreaCode_delete.TabIndex = 5;
             this.btn_AreaCode_delete.Text = "删 除";
             this.btn_AreaCode_delete.UseVisualStyleBackColor = true;
-            this.btn_AreaCode_delete.Click += new System.EventHandler(this.btn_LeiBie_delete_Click);
+            this.btn_AreaCode_delete.Click += new System.EventHandler(this.btn_AreaCode_delete_Click);
             // 
             // btn_AreaCode_update
             // 
@@ -1782,7 +1778,7 @@ namespace OBDATRA.PerForm
             this.btn_AreaCode_update.TabIndex = 4;
             this.btn_AreaCode_update.Text = "修 改";
             this.btn_AreaCode_update.UseVisualStyleBackColor = true;
-            this.btn_AreaCode_update.Click += new System.EventHandler(this.btn_LeiBie_update_Click);
+            this.btn_AreaCode_update.Click += new System.EventHandler(this.btn_AreaCode_update_Click);
             // 
             // btn_AreaCode_add
             // 
@@ -1792,7 +1788,7 @@ namespace OBDATRA.PerForm
             this.btn_AreaCode_add.TabIndex = 3;
             this.btn_AreaCode_add.Text = "添加";
             this.btn_AreaCode_add.UseVisualStyleBackColor = true;
-            this.btn_AreaCode_add.Click += new System.EventHandler(this.btn_LeiBie_add_Click);
+            this.btn_AreaCode_add.Click += new System.EventHandler(this.btn_AreaCode_add_Click);
             // 
             // btn_AreaCode_cancel
             // 
@@ -1802,7 +1798,7 @@ namespace OBDATRA.PerForm
             this.btn_AreaCode_cancel.TabIndex = 2;
             this.btn_AreaCode_cancel.Text = "取 消";
             this.btn_AreaCode_cancel.UseVisualStyleBackColor = true;
-            this.btn_AreaCode_cancel.Click += new System.EventHandler(this.btn_LeiBie_cancel_Click);
+            this.btn_AreaCode_cancel.Click += new System.EventHandler(this.btn_AreaCode_cancel_Click);
             // 
             // btn_AreaCode_save
             // 
@@ -1813,7 +1809,7 @@ namespace OBDATRA.PerForm
             this.btn_AreaCode_save.TabIndex = 1;
             this.btn_AreaCode_save.Text = "保 存";
             this.btn_AreaCode_save.UseVisualStyleBackColor = true;
-            this.btn_AreaCode_save.Click += new System.EventHandler(this.btn_LeiBie_save_Click);
+            this.btn_AreaCode_save.Click += new System.EventHandler(this.btn_AreaCode_save_Click);
             // 
             // groupBox4
             // 
@@ -1839,7 +1835,7 @@ namespace OBDATRA.PerForm
             this.dgv_AreaCode.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle18;
             this.dgv_AreaCode.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_AreaCode.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.ID_LeiBie,
+            this.ID_XingZhengQuHua,
             this.SName,
             this.SCode});
             this.dgv_AreaCode.Location = new System.Drawing.Point(6, 14);
@@ -1850,16 +1846,16 @@ namespace OBDATRA.PerForm
             this.dgv_AreaCode.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dgv_AreaCode.Size = new System.Drawing.Size(443, 428);
             this.dgv_AreaCode.TabIndex = 1;
-            this.dgv_AreaCode.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_LeiBie_CellEnter);
+            this.dgv_AreaCode.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_AreaCode_CellEnter);
             // 
-            // ID_LeiBie
+            // ID_XingZhengQuHua
             // 
-            this.ID_LeiBie.DataPropertyName = "ID_XingZhengQuHua";
+            this.ID_XingZhengQuHua.DataPropertyName = "ID_XingZhengQuHua";
             dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.ID_LeiBie.DefaultCellStyle = dataGridViewCellStyle19;
-            this.ID_LeiBie.HeaderText = "识别号";
-            this.ID_LeiBie.Name = "ID_LeiBie";
-            this.ID_LeiBie.ReadOnly = true;
+            this.ID_XingZhengQuHua.DefaultCellStyle = dataGridViewCellStyle19;
+            this.ID_XingZhengQuHua.HeaderText = "识别号";
+            this.ID_XingZhengQuHua.Name = "ID_XingZhengQuHua";
+            this.ID_XingZhengQuHua.ReadOnly = true;
             // 
             // SName
             // 
@@ -2030,7 +2026,7 @@ namespace OBDATRA.PerForm
             this.btn_HeChaRenYuan_exit.TabIndex = 14;
             this.btn_HeChaRenYuan_exit.Text = "退 出";
             this.btn_HeChaRenYuan_exit.UseVisualStyleBackColor = true;
-            this.btn_HeChaRenYuan_exit.Click += new System.EventHandler(this.btn_ShenPiRen_exit_Click);
+            this.btn_HeChaRenYuan_exit.Click += new System.EventHandler(this.btn_HeChaRenYuan_exit_Click);
             // 
             // label38
             // 
@@ -2099,7 +2095,7 @@ namespace OBDATRA.PerForm
             this.btn_HeChaRenYuan_delete.TabIndex = 12;
             this.btn_HeChaRenYuan_delete.Text = "删 除";
             this.btn_HeChaRenYuan_delete.UseVisualStyleBackColor = true;
-            this.btn_HeChaRenYuan_delete.Click += new System.EventHandler(this.btn_ShenPiRen_delete_Click);
+            this.btn_HeChaRenYuan_delete.Click += new System.EventHandler(this.btn_HeChaRenYuan_delete_Click);
             // 
             // txt_HeChaRenYuan_BianHao
             // 
@@ -2118,7 +2114,7 @@ namespace OBDATRA.PerForm
             this.btn_HeChaRenYuan_update.TabIndex = 11;
             this.btn_HeChaRenYuan_update.Text = "修 改";
             this.btn_HeChaRenYuan_update.UseVisualStyleBackColor = true;
-            this.btn_HeChaRenYuan_update.Click += new System.EventHandler(this.btn_ShenPiRen_update_Click);
+            this.btn_HeChaRenYuan_update.Click += new System.EventHandler(this.btn_HeChaRenYuan_update_Click);
             // 
             // btn_HeChaRenYuan_add
             // 
@@ -2128,7 +2124,7 @@ namespace OBDATRA.PerForm
             this.btn_HeChaRenYuan_add.TabIndex = 10;
             this.btn_HeChaRenYuan_add.Text = "添 加";
             this.btn_HeChaRenYuan_add.UseVisualStyleBackColor = true;
-            this.btn_HeChaRenYuan_add.Click += new System.EventHandler(this.btn_ShenPiRen_add_Click);
+            this.btn_HeChaRenYuan_add.Click += new System.EventHandler(this.btn_HeChaRenYuan_add_Click);
             // 
             // btn_HeChaRenYuan_cancel
             // 
@@ -2138,7 +2134,7 @@ namespace OBDATRA.PerForm
             this.btn_HeChaRenYuan_cancel.TabIndex = 9;
             this.btn_HeChaRenYuan_cancel.Text = "取 消";
             this.btn_HeChaRenYuan_cancel.UseVisualStyleBackColor = true;
-            this.btn_HeChaRenYuan_cancel.Click += new System.EventHandler(this.btn_ShenPiRen_cancel_Click);
+            this.btn_HeChaRenYuan_cancel.Click += new System.EventHandler(this.btn_HeChaRenYuan_cancel_Click);
             // 
             // btn_HeChaRenYuan_save
             // 
@@ -2148,7 +2144,7 @@ namespace OBDATRA.PerForm
             this.btn_HeChaRenYuan_save.TabIndex = 8;
             this.btn_HeChaRenYuan_save.Text = "保 存";
             this.btn_HeChaRenYuan_save.UseVisualStyleBackColor = true;
-            this.btn_HeChaRenYuan_save.Click += new System.EventHandler(this.btn_ShenPiRen_save_Click);
+            this.btn_HeChaRenYuan_save.Click += new System.EventHandler(this.btn_HeChaRenYuan_save_Click);
             // 
             // groupBox2
             // 
@@ -2184,7 +2180,7 @@ namespace OBDATRA.PerForm
             this.dgv_HeChaRenYuan.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dgv_HeChaRenYuan.Size = new System.Drawing.Size(354, 428);
             this.dgv_HeChaRenYuan.TabIndex = 1;
-            this.dgv_HeChaRenYuan.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_ShenPiRen_CellEnter);
+            this.dgv_HeChaRenYuan.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_HeChaRenYuan_CellEnter);
             // 
             // ID_HeChaRenYuan
             // 

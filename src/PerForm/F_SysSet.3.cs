@@ -242,7 +242,7 @@ namespace OBDATRA.PerForm
                     if (dgv_ShiPinLeiBie.RowCount > 0)
                     {
                         // Columns 0..7 map to the id box, category name, code and SS_1..SS_5;
-                        // column 8 is the running number. dgv_BeiZhu_CellEnter repeats this
+                        // column 8 is the running number. dgv_ShiPinLeiBie_CellEnter repeats this
                         // mapping and must be kept in step.
                         txt_ShiPinLeiBie_BianHao.Text = dgv_ShiPinLeiBie[0, dgv_ShiPinLeiBie.CurrentCell.RowIndex].Value.ToString();
                         txt_ShiPinLeiBie.Text = dgv_ShiPinLeiBie[1, dgv_ShiPinLeiBie.CurrentCell.RowIndex].Value.ToString();
@@ -553,7 +553,7 @@ namespace OBDATRA.PerForm
 
 
         //-----------(0)
-        private void dgv_BeiZhu_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
+        private void dgv_ShiPinLeiBie_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
         {
             // Mono raises CellEnter while it binds the grid, before its columns and values are all
             // there; each handler here waits for the bound row's values.
@@ -578,7 +578,7 @@ namespace OBDATRA.PerForm
 
         //-----------(1)
 
-        private void dgv_DanWeiXingZhi_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
+        private void dgv_RiChangJianDuGuanLiJiGou_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
         {
             // Copies the supervising-agency row into its boxes. Column 2 is the running number,
             // not a stored value.
@@ -606,7 +606,7 @@ namespace OBDATRA.PerForm
 
         //-----------(5)
 
-        private void dgv_JingBanRen_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
+        private void dgv_RiChangJianGuanRenYuan_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
         {
             // Fills the supervisor boxes from dgv_RiChangJianGuanRenYuan, in the same order as in
             // Load.
@@ -620,7 +620,7 @@ namespace OBDATRA.PerForm
 
         //-----------(8)
 
-        private void dgv_ShenPiRen_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
+        private void dgv_HeChaRenYuan_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
         {
             // Fills the inspector boxes from dgv_HeChaRenYuan. Column 2 is the display-only
             // running number.
@@ -633,7 +633,7 @@ namespace OBDATRA.PerForm
         }
 
         //-----------
-        private void dgv_LeiBie_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
+        private void dgv_AreaCode_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
         {
             // Region grid has four columns: 0..2 from tb_XingzhengQuHua and 3 = running number.
             // Cells are read by data index, not by display position.
@@ -647,7 +647,7 @@ namespace OBDATRA.PerForm
         }
 
         //------(9)
-        private void dgv_SuoShuQuYu_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
+        private void dgv_QianFaRen_CellEnter(object sender, DataGridViewCellEventArgs e)//clientdgv.line->txt
         {
 
             // Fills the signatory boxes from dgv_QianFaRen; column 2 is the running number.
@@ -661,7 +661,7 @@ namespace OBDATRA.PerForm
 
         //------------
         //------------
-        private void btn_LeiBie_exit_Click(object sender, EventArgs e)
+        private void btn_AreaCode_exit_Click(object sender, EventArgs e)
         {
             // Each tab's exit button only closes the form. Unsaved edits are not written back.
             this.Close();
@@ -669,13 +669,13 @@ namespace OBDATRA.PerForm
 
         //------------
         //------------
-        private void btn_BeiZhu_exit_Click(object sender, EventArgs e)
+        private void btn_ShiPinLeiBie_exit_Click(object sender, EventArgs e)
         {
             this.Close();
         }
 
         //------------
-        private void btn_DanWeiXingZhi_exit_Click(object sender, EventArgs e)
+        private void btn_RiChangJianDuGuanLiJiGou_exit_Click(object sender, EventArgs e)
         {
             this.Close();
         }

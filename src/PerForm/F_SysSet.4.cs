@@ -35,21 +35,21 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 区域
-        #region 区域-取消
-        private void btn_SuoShuQuYu_exit_Click(object sender, EventArgs e)                                                  //功能：退出所属区域-取消
+        #region 签发人
+        #region 签发人-取消
+        private void btn_QianFaRen_exit_Click(object sender, EventArgs e)                                                  //功能：退出签发人-取消
         {
             Close();                                                                                                         //功能：退出Form
         }
         #endregion
   
-        #region 区域-增加
+        #region 签发人-增加
         /// <summary>
         /// Switches the tb_QianFaRen editor into add mode. Save later reads the group box caption
         /// "添加" to choose INSERT, so the caption text must match the literal compared in the save
         /// handler exactly.
         /// </summary>
-        private void btn_SuoShuQuYu_add_Click(object sender, EventArgs e)                                                  //功能：所属区域-增加
+        private void btn_QianFaRen_add_Click(object sender, EventArgs e)                                                  //功能：签发人-增加
         {
             txt_QianFaRen.ReadOnly = false;                                                                                  //功能：接受输入
             gBox_QianFaRen.Text = "添加";                                                                                    //功能：设置显示
@@ -70,24 +70,24 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 区域-取消
+        #region 签发人-取消
         /// <summary>
         /// Cancel discards the edit by rerunning the form's Load handler. That reload is what
         /// resets captions, buttons, colours and read-only state. No separate undo state is kept.
         /// </summary>
-        private void btn_SuoShuQuYu_cancel_Click(object sender, EventArgs e)                                                //功能：所属区域-取消
+        private void btn_QianFaRen_cancel_Click(object sender, EventArgs e)                                                //功能：签发人-取消
         {
             F_SysSet_Load(sender, e);                                                                                         //功能：Form加载事件
         }
         #endregion
 
-        #region 区域-修改
+        #region 签发人-修改
         /// <summary>
         /// Enters edit mode without clearing the text, so the entry already shown is what gets
         /// changed. The row being updated is identified by txt_QianFaRen_BianHao, not by this text
         /// box.
         /// </summary>
-        private void btn_SuoShuQuYu_update_Click(object sender, EventArgs e)                                                //功能：所属区域-修改
+        private void btn_QianFaRen_update_Click(object sender, EventArgs e)                                                //功能：签发人-修改
         {
             txt_QianFaRen.ReadOnly = false;                                                                                  //功能：接受输入
             gBox_QianFaRen.Text = "修改";                                                                                  //功能：设置显示
@@ -101,13 +101,13 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 区域-保存
+        #region 签发人-保存
         /// <summary>
         /// Chooses INSERT or UPDATE purely from the group box caption. If the caption is neither
         /// "添加" nor "修改", for example when save is clicked after a reload, nothing is written and
         /// no message is shown.
         /// </summary>
-        private void btn_SuoShuQuYu_save_Click(object sender, EventArgs e)                                                  //功能：所属区域-保存
+        private void btn_QianFaRen_save_Click(object sender, EventArgs e)                                                  //功能：签发人-保存
         {
             // An empty entry is refused before any SQL is built. Text made only of spaces is not
             // empty, so it passes this check.
@@ -154,20 +154,20 @@ namespace OBDATRA.PerForm
         #endregion
         #endregion
 
-        #region 查检人
-        #region 查检人-取消
-        private void btn_JingBanRen_exit_Click(object sender, EventArgs e)                                                  //功能：退出查检人-取消
+        #region 日常监督管理人员
+        #region 日常监督管理人员-取消
+        private void btn_RiChangJianGuanRenYuan_exit_Click(object sender, EventArgs e)                                                  //功能：退出日常监督管理人员-取消
         {
             Close();                                                                                                         //功能：退出Form
         }
         #endregion
 
-        #region 查检人-增加
+        #region 日常监督管理人员-增加
         /// <summary>
         /// Switches the tb_RiChangJianGuanRenYuan editor into add mode. The "添加" caption is what
         /// the save handler tests to choose INSERT.
         /// </summary>
-        private void btn_JingBanRen_add_Click(object sender, EventArgs e)                                                  //功能：查检人-增加
+        private void btn_RiChangJianGuanRenYuan_add_Click(object sender, EventArgs e)                                                  //功能：日常监督管理人员-增加
         {
             txt_RiChangJianGuanRenYuan.ReadOnly = false;                                                                                  //功能：接受输入
             gBox_RiChangJianGuanRenYuan.Text = "添加";                                                                                    //功能：设置显示
@@ -182,23 +182,23 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 查检人-取消
+        #region 日常监督管理人员-取消
         /// <summary>
         /// Cancel relies on the Load handler to reset this editor together with all the other lists
         /// on the form.
         /// </summary>
-        private void btn_JingBanRen_cancel_Click(object sender, EventArgs e)                                                //功能：查检人-取消
+        private void btn_RiChangJianGuanRenYuan_cancel_Click(object sender, EventArgs e)                                                //功能：日常监督管理人员-取消
         {
             F_SysSet_Load(sender, e);                                                                                         //功能：Form加载事件
         }
         #endregion
 
-        #region 查检人-修改
+        #region 日常监督管理人员-修改
         /// <summary>
         /// Edit mode keeps the shown text. The row to change is taken from
         /// txt_RiChangJianGuanRenYuan_BianHao when saving.
         /// </summary>
-        private void btn_JingBanRen_update_Click(object sender, EventArgs e)                                                //功能：查检人-修改
+        private void btn_RiChangJianGuanRenYuan_update_Click(object sender, EventArgs e)                                                //功能：日常监督管理人员-修改
         {
             txt_RiChangJianGuanRenYuan.ReadOnly = false;                                                                                  //功能：接受输入
             gBox_RiChangJianGuanRenYuan.Text = "修改";                                                                                  //功能：设置显示
@@ -212,12 +212,12 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 查检人-保存
+        #region 日常监督管理人员-保存
         /// <summary>
         /// Branches on the group box caption. Any caption other than "添加" or "修改" makes save do
         /// nothing and show no message.
         /// </summary>
-        private void btn_JingBanRen_save_Click(object sender, EventArgs e)                                                  //功能：查检人-保存
+        private void btn_RiChangJianGuanRenYuan_save_Click(object sender, EventArgs e)                                                  //功能：日常监督管理人员-保存
         {
             if (txt_RiChangJianGuanRenYuan.Text != "")                                                                                     //功能：控制
             {
@@ -260,20 +260,20 @@ namespace OBDATRA.PerForm
         #endregion
         #endregion
 
-        #region 审批人
-        #region 审批人-取消
-        private void btn_ShenPiRen_exit_Click(object sender, EventArgs e)                                                  //功能：退出审批人-取消
+        #region 核查人员
+        #region 核查人员-取消
+        private void btn_HeChaRenYuan_exit_Click(object sender, EventArgs e)                                                  //功能：退出核查人员-取消
         {
             Close();                                                                                                         //功能：退出Form
         }
         #endregion
 
-        #region 审批人-增加
+        #region 核查人员-增加
         /// <summary>
         /// Switches the tb_HeChaRenYuan editor into add mode. The caption set here selects the
         /// INSERT branch on save.
         /// </summary>
-        private void btn_ShenPiRen_add_Click(object sender, EventArgs e)                                                  //功能：审批人-增加
+        private void btn_HeChaRenYuan_add_Click(object sender, EventArgs e)                                                  //功能：核查人员-增加
         {
             txt_HeChaRenYuan.ReadOnly = false;                                                                                  //功能：接受输入
             gBox_HeChaRenYuan.Text = "添加";                                                                                    //功能：设置显示
@@ -288,22 +288,22 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 审批人-取消
+        #region 核查人员-取消
         /// <summary>
         /// Cancel relies on the Load handler to restore the editor; nothing typed is kept.
         /// </summary>
-        private void btn_ShenPiRen_cancel_Click(object sender, EventArgs e)                                                //功能：审批人-取消
+        private void btn_HeChaRenYuan_cancel_Click(object sender, EventArgs e)                                                //功能：核查人员-取消
         {
             F_SysSet_Load(sender, e);                                                                                         //功能：Form加载事件
         }
         #endregion
 
-        #region 审批人-修改
+        #region 核查人员-修改
         /// <summary>
         /// Edit mode keeps the current text. The target row is identified by
         /// txt_HeChaRenYuan_BianHao at save time.
         /// </summary>
-        private void btn_ShenPiRen_update_Click(object sender, EventArgs e)                                                //功能：审批人-修改
+        private void btn_HeChaRenYuan_update_Click(object sender, EventArgs e)                                                //功能：核查人员-修改
         {
             txt_HeChaRenYuan.ReadOnly = false;                                                                                  //功能：接受输入
             gBox_HeChaRenYuan.Text = "修改";                                                                                  //功能：设置显示
@@ -317,12 +317,12 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 审批人-保存
+        #region 核查人员-保存
         /// <summary>
         /// Like the other single-field lists, the caption decides between INSERT and UPDATE, and an
         /// empty entry is refused first.
         /// </summary>
-        private void btn_ShenPiRen_save_Click(object sender, EventArgs e)                                                  //功能：审批人-保存
+        private void btn_HeChaRenYuan_save_Click(object sender, EventArgs e)                                                  //功能：核查人员-保存
         {
             if (txt_HeChaRenYuan.Text != "")                                                                                     //功能：控制
             {
@@ -365,13 +365,13 @@ namespace OBDATRA.PerForm
         #endregion
         #endregion
 
-        #region 类别
-        #region 类别-增加
+        #region 行政区划
+        #region 行政区划-增加
         /// <summary>
         /// Opens both name and code for input, because save requires both. Both are cleared so an
         /// add never starts from the previously selected row.
         /// </summary>
-        private void btn_LeiBie_add_Click(object sender, EventArgs e)                                                  //功能：类别-增加
+        private void btn_AreaCode_add_Click(object sender, EventArgs e)                                                  //功能：行政区划-增加
         {
             txt_SName.ReadOnly = false;
             txt_SCode.ReadOnly = false;
@@ -390,19 +390,19 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 类别-取消
-        private void btn_LeiBie_cancel_Click(object sender, EventArgs e)                                                //功能：类别-取消
+        #region 行政区划-取消
+        private void btn_AreaCode_cancel_Click(object sender, EventArgs e)                                                //功能：行政区划-取消
         {
             F_SysSet_Load(sender, e);                                                                                         //功能：Form加载事件
         }
         #endregion
 
-        #region 类别-修改
+        #region 行政区划-修改
         /// <summary>
         /// Both fields are opened, but neither is cleared, so the existing name and code can be
         /// edited. The row is chosen by txt_AreaCode_BianHao.
         /// </summary>
-        private void btn_LeiBie_update_Click(object sender, EventArgs e)                                                //功能：类别-修改
+        private void btn_AreaCode_update_Click(object sender, EventArgs e)                                                //功能：行政区划-修改
         {
             txt_SName.ReadOnly = false;
             txt_SCode.ReadOnly = false;
@@ -419,12 +419,12 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 类别-删除
+        #region 行政区划-删除
         /// <summary>
         /// Deletes the row whose id is in txt_AreaCode_BianHao. It does not use the grid's current
         /// row directly.
         /// </summary>
-        private void btn_LeiBie_delete_Click(object sender, EventArgs e)                                                //功能：类别-删除
+        private void btn_AreaCode_delete_Click(object sender, EventArgs e)                                                //功能：行政区划-删除
         {
             // An empty grid has no row to point at, so the delete stops before any SQL is run.
             if (this.dgv_AreaCode.RowCount < 1)                                                                                           //功能：控制
@@ -454,12 +454,12 @@ namespace OBDATRA.PerForm
 
         #endregion
 
-        #region 类别-保存
+        #region 行政区划-保存
         /// <summary>
         /// Both name and code must be non-empty. Either one missing shows a single combined prompt,
         /// and nothing is written.
         /// </summary>
-        private void btn_LeiBie_save_Click(object sender, EventArgs e)                                                  //功能：类别-保存
+        private void btn_AreaCode_save_Click(object sender, EventArgs e)                                                  //功能：行政区划-保存
         {
             if ((txt_SName.Text != "") && (txt_SCode.Text != ""))                             //功能：控制
             {
@@ -503,13 +503,13 @@ namespace OBDATRA.PerForm
         #endregion
         #endregion
 
-        #region 备注
-        #region 备注-增加
+        #region 食品类别
+        #region 食品类别-增加
         /// <summary>
         /// Opens the food category name, its code and the five detail fields SS_1 to SS_5, and
         /// clears them all for a new entry.
         /// </summary>
-        private void btn_BeiZhu_add_Click(object sender, EventArgs e)                                                  //功能：备注-增加
+        private void btn_ShiPinLeiBie_add_Click(object sender, EventArgs e)                                                  //功能：食品类别-增加
         {
             txt_ShiPinLeiBie.ReadOnly = false;
             txt_BianMa.ReadOnly = false;
@@ -543,19 +543,19 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 备注-取消
-        private void btn_BeiZhu_cancel_Click(object sender, EventArgs e)                                                //功能：备注-取消
+        #region 食品类别-取消
+        private void btn_ShiPinLeiBie_cancel_Click(object sender, EventArgs e)                                                //功能：食品类别-取消
         {
             F_SysSet_Load(sender, e);                                                                                         //功能：Form加载事件
         }
         #endregion
 
-        #region 备注-修改
+        #region 食品类别-修改
         /// <summary>
         /// Opens all seven fields without clearing them. The row is identified by
         /// txt_ShiPinLeiBie_BianHao at save time.
         /// </summary>
-        private void btn_BeiZhu_update_Click(object sender, EventArgs e)                                                //功能：备注-修改
+        private void btn_ShiPinLeiBie_update_Click(object sender, EventArgs e)                                                //功能：食品类别-修改
         {
             txt_ShiPinLeiBie.ReadOnly = false;
             txt_BianMa.ReadOnly = false;
@@ -582,12 +582,12 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 备注-删除
+        #region 食品类别-删除
         /// <summary>
         /// Deletes by the id in txt_ShiPinLeiBie_BianHao from tb_ShiPinLieBie. The table name is
         /// spelled LieBie, unlike the control names.
         /// </summary>
-        private void btn_BeiZhu_delete_Click(object sender, EventArgs e)                                                //功能：备注-删除
+        private void btn_ShiPinLeiBie_delete_Click(object sender, EventArgs e)                                                //功能：食品类别-删除
         {
             // Stops when the grid has no rows, because no id can have been selected.
             if (this.dgv_ShiPinLeiBie.RowCount < 1)                                                                                           //功能：控制
@@ -616,7 +616,7 @@ namespace OBDATRA.PerForm
 
         #endregion
 
-        #region 备注-保存
+        #region 食品类别-保存
         /// <summary>
         /// Saves a food category row and its five detail texts in one statement.
         /// </summary>
@@ -680,13 +680,13 @@ namespace OBDATRA.PerForm
         #endregion
         #endregion
 
-        #region 单位性质          
-        #region 单位性质-增加
+        #region 日常监督管理机构          
+        #region 日常监督管理机构-增加
         /// <summary>
         /// Switches the tb_RiChangJianDuGuanLiJiGou editor into add mode. The caption selects the
         /// INSERT branch on save.
         /// </summary>
-        private void btn_DanWeiXingZhi_add_Click(object sender, EventArgs e)                                                  //功能：单位性质-增加
+        private void btn_RiChangJianDuGuanLiJiGou_add_Click(object sender, EventArgs e)                                                  //功能：日常监督管理机构-增加
         {
             txt_RiChangJianDuGuanLiJiGou.ReadOnly = false;                                                                                  //功能：接受输入
             gBox_RiChangJianDuGuanLiJiGou.Text = "添加";                                                                                    //功能：设置显示
@@ -701,22 +701,22 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 单位性质-取消
+        #region 日常监督管理机构-取消
         /// <summary>
         /// Cancel relies on the Load handler to discard the edit.
         /// </summary>
-        private void btn_DanWeiXingZhi_cancel_Click(object sender, EventArgs e)                                                //功能：单位性质-取消
+        private void btn_RiChangJianDuGuanLiJiGou_cancel_Click(object sender, EventArgs e)                                                //功能：日常监督管理机构-取消
         {
             F_SysSet_Load(sender, e);                                                                                         //功能：Form加载事件
         }
         #endregion
 
-        #region 单位性质-修改
+        #region 日常监督管理机构-修改
         /// <summary>
         /// Edit mode keeps the current text. The target row comes from
         /// txt_RiChangJianDuGuanLiJiGou_BianHao.
         /// </summary>
-        private void btn_DanWeiXingZhi_update_Click(object sender, EventArgs e)                                                //功能：单位性质-修改
+        private void btn_RiChangJianDuGuanLiJiGou_update_Click(object sender, EventArgs e)                                                //功能：日常监督管理机构-修改
         {
             txt_RiChangJianDuGuanLiJiGou.ReadOnly = false;                                                                                  //功能：接受输入
             gBox_RiChangJianDuGuanLiJiGou.Text = "修改";                                                                                  //功能：设置显示
@@ -730,12 +730,12 @@ namespace OBDATRA.PerForm
         }
         #endregion
 
-        #region 单位性质-保存
+        #region 日常监督管理机构-保存
         /// <summary>
         /// The caption decides between INSERT and UPDATE. An empty entry is refused before any SQL
         /// is built.
         /// </summary>
-        private void btn_DanWeiXingZhi_save_Click(object sender, EventArgs e)                                                  //功能：单位性质-保存
+        private void btn_RiChangJianDuGuanLiJiGou_save_Click(object sender, EventArgs e)                                                  //功能：日常监督管理机构-保存
         {
             if (txt_RiChangJianDuGuanLiJiGou.Text != "")                                                                                     //功能：控制
             {
@@ -877,7 +877,7 @@ namespace OBDATRA.PerForm
 
         #region 删除
         /// <summary>
-        /// Deletes the row whose id is in idBox, as btn_LeiBie_delete_Click does for the region
+        /// Deletes the row whose id is in idBox, as btn_AreaCode_delete_Click does for the region
         /// list: an empty grid stops before any SQL, and the tab is reloaded either way.
         /// </summary>
         private void DeleteRow(DataGridView dgv, string table, string idColumn, TextBox idBox, object sender, EventArgs e)
@@ -898,22 +898,22 @@ namespace OBDATRA.PerForm
             F_SysSet_Load(sender, e);                      //功能：Load执行事件
         }
 
-        private void btn_SuoShuQuYu_delete_Click(object sender, EventArgs e)                                                //功能：签发人-删除
+        private void btn_QianFaRen_delete_Click(object sender, EventArgs e)                                                //功能：签发人-删除
         {
             DeleteRow(dgv_QianFaRen, "tb_QianFaRen", "ID_QianFaRen", txt_QianFaRen_BianHao, sender, e);
         }
 
-        private void btn_JingBanRen_delete_Click(object sender, EventArgs e)                                                //功能：日常监督管理人员-删除
+        private void btn_RiChangJianGuanRenYuan_delete_Click(object sender, EventArgs e)                                                //功能：日常监督管理人员-删除
         {
             DeleteRow(dgv_RiChangJianGuanRenYuan, "tb_RiChangJianGuanRenYuan", "ID_RiChangJianGuanRenYuan", txt_RiChangJianGuanRenYuan_BianHao, sender, e);
         }
 
-        private void btn_ShenPiRen_delete_Click(object sender, EventArgs e)                                                 //功能：核查人员-删除
+        private void btn_HeChaRenYuan_delete_Click(object sender, EventArgs e)                                                 //功能：核查人员-删除
         {
             DeleteRow(dgv_HeChaRenYuan, "tb_HeChaRenYuan", "ID_HeChaRenYuan", txt_HeChaRenYuan_BianHao, sender, e);
         }
 
-        private void btn_DanWeiXingZhi_delete_Click(object sender, EventArgs e)                                             //功能：日常监督管理机构-删除
+        private void btn_RiChangJianDuGuanLiJiGou_delete_Click(object sender, EventArgs e)                                             //功能：日常监督管理机构-删除
         {
             DeleteRow(dgv_RiChangJianDuGuanLiJiGou, "tb_RiChangJianDuGuanLiJiGou", "ID_RiChangJianDuGuanLiJiGou", txt_RiChangJianDuGuanLiJiGou_BianHao, sender, e);
         }

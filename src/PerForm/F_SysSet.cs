@@ -85,7 +85,7 @@ namespace OBDATRA.PerForm
         private GroupBox groupBox15;
         private DataGridView dgv_RiChangJianDuGuanLiJiGou;
         private TabPage tPage_ShiPinLeiBie;
-        private Button btn_BeiZhu_exit;
+        private Button btn_ShiPinLeiBie_exit;
         private Label label25;
         private GroupBox gBox_ShiPinLeiBie;
         private TextBox txt_ShiPinLeiBie_BianHao2;
@@ -157,7 +157,7 @@ namespace OBDATRA.PerForm
         private TextBox txt_AreaCode_BianHao;
         private TextBox txt_SCode;
         private Label label88;
-        private DataGridViewTextBoxColumn ID_LeiBie;
+        private DataGridViewTextBoxColumn ID_XingZhengQuHua;
         private DataGridViewTextBoxColumn SName;
         private DataGridViewTextBoxColumn SCode;
         /// <summary>
@@ -170,7 +170,7 @@ namespace OBDATRA.PerForm
         private Label label90;
         private Button btn_ShiPinLeiBie_input;
         private Button btn_ShiPinLeiBie_close;
-        private DataGridViewTextBoxColumn ID_DanWeiXingZhi;
+        private DataGridViewTextBoxColumn ID_RiChangJianDuGuanLiJiGou;
         private DataGridViewTextBoxColumn RiChangJianDuGuanLiJiGou;
         private DataGridViewTextBoxColumn ID_QianFaRen;
         private DataGridViewTextBoxColumn QianFaRen;
