@@ -143,7 +143,6 @@ namespace OBDATRA
         private void menu_JiShiBen_Click(object sender, EventArgs e)
         {
             ProcessStartInfo psi = new ProcessStartInfo();
-            Process p = new Process();
             psi.FileName = "notepad.exe";
             psi.Arguments = "";
             // If Process.Start fails, the catch below shows a message instead of letting the
@@ -153,7 +152,7 @@ namespace OBDATRA
             {
                 // The returned process is not tracked; Notepad runs independently of this
                 // application.
-                p = Process.Start(psi);
+                Process.Start(psi);
 
             }
             catch
@@ -165,14 +164,13 @@ namespace OBDATRA
         private void menu_JiSuanQi_Click(object sender, EventArgs e)
         {
             ProcessStartInfo psi = new ProcessStartInfo();
-            Process p = new Process();
             psi.FileName = "calc.exe";
             psi.Arguments = "";
             psi.WorkingDirectory = "c:/windows/";
             try
             {
                 // As above, Calculator is started and left running on its own.
-                p = Process.Start(psi);
+                Process.Start(psi);
 
             }
             catch

@@ -111,9 +111,7 @@ namespace OBDATRA.PerForm
             FolderBrowserDialog fbDialog = new FolderBrowserDialog();
             fbDialog.ShowDialog();
             // Empty when cancelled, so the backup button then asks for a path.
-            string path = fbDialog.SelectedPath;
-
-            this.tBox_BeiFen.Text = path;
+            this.tBox_BeiFen.Text = fbDialog.SelectedPath;
         }
 
         private void F_HaveBack_Load(object sender, EventArgs e)

@@ -634,13 +634,13 @@ namespace OBDATRA.PerForm
                     // the two lists are reordered independently, the values land in the wrong
                     // columns.
                     flag = myAcessClass.ins_upd_delDB("insert into tb_ShiPinLieBie(ShiPinLieBie,BianMa,Y_LeiBie,Y_BianHao,Y_MingCheng,Y_MingXi,Y_BeiZhu) " + "values('" +
-                    SqlText(this.txt_ShiPinLeiBie.Text.ToString()) + "','" +
-                    SqlText(this.txt_BianMa.Text.ToString()) + "','" +
-                    SqlText(this.SS_1.Text.ToString()) + "','" +
-                    SqlText(this.SS_2.Text.ToString()) + "','" +
-                    SqlText(this.SS_3.Text.ToString()) + "','" +
-                    SqlText(this.SS_4.Text.ToString()) + "','" +
-                    SqlText(this.SS_5.Text.ToString()) + "')");
+                    SqlText(this.txt_ShiPinLeiBie.Text) + "','" +
+                    SqlText(this.txt_BianMa.Text) + "','" +
+                    SqlText(this.SS_1.Text) + "','" +
+                    SqlText(this.SS_2.Text) + "','" +
+                    SqlText(this.SS_3.Text) + "','" +
+                    SqlText(this.SS_4.Text) + "','" +
+                    SqlText(this.SS_5.Text) + "')");
                     if (flag == true)
                     {
                         MessageBox.Show("添加成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -656,13 +656,13 @@ namespace OBDATRA.PerForm
                     bool flag;
                     // Uses the same SS-to-column mapping as the INSERT, and all seven columns are
                     // overwritten together.
-                    flag = myAcessClass.ins_upd_delDB("update tb_ShiPinLieBie set ShiPinLieBie='" + SqlText(this.txt_ShiPinLeiBie.Text.ToString()) + "' " +
-                    ",BianMa='" + SqlText(this.txt_BianMa.Text.ToString()) + "'" +
-                    ",Y_LeiBie='" + SqlText(this.SS_1.Text.ToString()) + "'" +
-                    ",Y_BianHao='" + SqlText(this.SS_2.Text.ToString()) + "'" +
-                    ",Y_MingCheng='" + SqlText(this.SS_3.Text.ToString()) + "'" +
-                    ",Y_MingXi='" + SqlText(this.SS_4.Text.ToString()) + "'" +
-                    ",Y_BeiZhu='" + SqlText(this.SS_5.Text.ToString()) + "' " +
+                    flag = myAcessClass.ins_upd_delDB("update tb_ShiPinLieBie set ShiPinLieBie='" + SqlText(this.txt_ShiPinLeiBie.Text) + "' " +
+                    ",BianMa='" + SqlText(this.txt_BianMa.Text) + "'" +
+                    ",Y_LeiBie='" + SqlText(this.SS_1.Text) + "'" +
+                    ",Y_BianHao='" + SqlText(this.SS_2.Text) + "'" +
+                    ",Y_MingCheng='" + SqlText(this.SS_3.Text) + "'" +
+                    ",Y_MingXi='" + SqlText(this.SS_4.Text) + "'" +
+                    ",Y_BeiZhu='" + SqlText(this.SS_5.Text) + "' " +
                      "where ID_ShiPinLieBie=" + SqlId(this.txt_ShiPinLeiBie_BianHao.Text) + "");
                     if (flag == true)
                     {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using System.Data.OleDb;
 using OBDATRA.DataClass;
-using OBDATRA.ModuleClass;
 
 
 namespace OBDATRA.PerForm
@@ -16,7 +15,6 @@ namespace OBDATRA.PerForm
         private System.ComponentModel.IContainer components = null;
 
         MyAcessClass myAcessClass = new MyAcessClass();//数据库操作
-        OBDATRA.ModuleClass.MyModule MyMC = new OBDATRA.ModuleClass.MyModule();//模块类使用
 
         public F_SysSet()
         {
