@@ -30,7 +30,7 @@ namespace OBDATRA.PerForm
         /// <summary>
         /// 实例化常规功能
         /// </summary>
-        private MyModule myMyClass = new MyModule();
+        private MyModule myModule = new MyModule();
         /// <summary>
         /// 实例化报表对象
         /// </summary>
@@ -144,8 +144,8 @@ namespace OBDATRA.PerForm
         private void btn_Add_Click(object sender, EventArgs e)
         {
             setBackColorReadOnly(true);
-            myMyClass.Clear_Control(gb.Controls);
-            myMyClass.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 0, 0, 1, 1);
+            myModule.Clear_Control(gb.Controls);
+            myModule.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 0, 0, 1, 1);
             gb.Text = "记录 - [添加]";
             DataTable dt = myAcessClass.getDataSet("select QuYuDaiMa,FaZhengJiGuan from tb_JiBenXinXi").Tables[0];
             if (dt.Rows.Count > 0)
@@ -164,7 +164,7 @@ namespace OBDATRA.PerForm
                 return;
             }
             setBackColorReadOnly(true);
-            myMyClass.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 0, 0, 1, 1);
+            myModule.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 0, 0, 1, 1);
             gb.Text = "记录 - [修改]";
         }
 
@@ -219,7 +219,7 @@ namespace OBDATRA.PerForm
         private void btn_Cancel_Click(object sender, EventArgs e)
         {
             setBackColorReadOnly(false);
-            myMyClass.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 1, 1, 0, 0);
+            myModule.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 1, 1, 0, 0);
             gb.Text = "记录 - [浏览]";
             setDataToGrid();
         }

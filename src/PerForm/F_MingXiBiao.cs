@@ -17,7 +17,7 @@ namespace OBDATRA.PerForm
         /// <summary>
         /// 实例化常规功能
         /// </summary>
-        private MyModule myMyClass = new MyModule();
+        private MyModule myModule = new MyModule();
         /// <summary>
         /// 实例化报表对象
         /// </summary>
@@ -132,7 +132,7 @@ namespace OBDATRA.PerForm
             while (dr.Read())
             {
                 ListViewItem lvitem = new ListViewItem();
-                lvitem.SubItems[0].Text = dr["Y_XuHao"].ToString(); ;
+                lvitem.SubItems[0].Text = dr["Y_XuHao"].ToString();
                 lvitem.SubItems.Add(dr["Y_LeiBie"].ToString());
                 lvitem.SubItems.Add(dr["Y_BianHao"].ToString());
                 lvitem.SubItems.Add(dr["Y_MingCheng"].ToString());
@@ -163,7 +163,7 @@ namespace OBDATRA.PerForm
                 {
                     Control tmpCtr = gb.Controls.Find("SS_" + i.ToString(), true)[0];
                     tmpCtr.BackColor = Color.FromArgb(255, 192, 192);
-                    if ((tmpCtr.GetType().Name == "TextBox") && (((TextBox)tmpCtr).Visible) )
+                    if ((tmpCtr.GetType().Name == "TextBox") && tmpCtr.Visible )
                         ((TextBox)tmpCtr).ReadOnly = false;
                 }
             }
@@ -173,7 +173,7 @@ namespace OBDATRA.PerForm
                 {
                     Control tmpCtr = gb.Controls.Find("SS_" + i.ToString(), true)[0];
                     tmpCtr.BackColor = System.Drawing.SystemColors.Window;
-                    if ((tmpCtr.GetType().Name == "TextBox") && (((TextBox)tmpCtr).Visible))
+                    if ((tmpCtr.GetType().Name == "TextBox") && tmpCtr.Visible)
                         ((TextBox)tmpCtr).ReadOnly = true;
                 }
             }
@@ -184,8 +184,8 @@ namespace OBDATRA.PerForm
         {
             SS_1.Focus();
             setBackColorReadOnly(true);
-            myMyClass.Clear_Control(gb.Controls);
-            myMyClass.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 0, 0, 1, 1);
+            myModule.Clear_Control(gb.Controls);
+            myModule.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 0, 0, 1, 1);
             btn_input.Enabled = true;
             gb.Text = "记录 - [添加]";
             // The order box holds at most two characters, so a suggested value of 100 or more is
@@ -199,7 +199,7 @@ namespace OBDATRA.PerForm
                 // The next order number is the last row's number plus one. Rows are sorted by
                 // Y_XuHao, so last order 7 gives 8. Convert.ToInt32 throws if the stored order is
                 // not a whole number.
-                SS_0.Text = (Convert.ToInt32(mylistView.Items[mylistView.Items.Count - 1].SubItems[0].Text.ToString()) + 1).ToString();//序号              
+                SS_0.Text = (Convert.ToInt32(mylistView.Items[mylistView.Items.Count - 1].SubItems[0].Text) + 1).ToString();//序号              
             }
         }
 
@@ -216,7 +216,7 @@ namespace OBDATRA.PerForm
                 return;
             }
             setBackColorReadOnly(true);
-            myMyClass.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 0, 0, 1, 1);
+            myModule.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 0, 0, 1, 1);
             btn_input.Enabled = true;
             gb.Text = "记录 - [修改]";
         }
@@ -338,7 +338,7 @@ namespace OBDATRA.PerForm
         private void btn_Cancel_Click(object sender, EventArgs e)
         {
             setBackColorReadOnly(false);
-            myMyClass.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 1, 1, 0, 0);
+            myModule.Ena_Button(btn_Add, btn_Amend, btn_Cancel, btn_Save, 1, 1, 0, 0);
             btn_input.Enabled = false;
             gb.Text = "记录 - [浏览]";
             setDataTomyListView();
@@ -385,35 +385,34 @@ namespace OBDATRA.PerForm
             Int32 i = mylistView.Items.Count;
             // Builds a comma-separated list of distinct category names in list order. For example,
             // rows A, B, A give "A,B".
-            String tmpsrt = "";
+            String fullLeiBie = "";
             for (int j = 0; j < i; j++)
             {
-                String tmpsr1 = tmpsrt.ToString();
-                String tmpsr2 = mylistView.Items[j].SubItems[1].Text.ToString();
-                if (tmpsr1 != "")
+                String leiBie = mylistView.Items[j].SubItems[1].Text;
+                if (fullLeiBie != "")
                 {
                     // The duplicate test compares whole names in the joined text, so a name
                     // contained in an earlier one, such as "AB" then "A", is still added.
-                    if (Array.IndexOf(tmpsr1.Split(','), tmpsr2) == -1)
+                    if (Array.IndexOf(fullLeiBie.Split(','), leiBie) == -1)
                     {
-                        tmpsrt = tmpsr1 + "," + tmpsr2;    
+                        fullLeiBie = fullLeiBie + "," + leiBie;    
                     }
                 }
                 else
                 {
-                    tmpsrt = tmpsr2;
+                    fullLeiBie = leiBie;
                 }
             }
 
             // This runs on every close, even when nothing was changed. An empty list writes an
             // empty summary.
-            String strsql = "update tb_CYFWinfo set FullLeiBie='" + SqlStr(tmpsrt) + "' where AutoID=" + txt_ShiBieHao.Text;
+            String strsql = "update tb_CYFWinfo set FullLeiBie='" + SqlStr(fullLeiBie) + "' where AutoID=" + txt_ShiBieHao.Text;
             if (myAcessClass.ins_upd_delDB(strsql))
             {
                 // Requires the form to have been built with the F_MainFile constructor and a
                 // current cell in its grid. Column 8 of the grid mirrors FullLeiBie.
-                MyF_MainFile.S_FullLeiBie.Text = tmpsrt.ToString();
-                MyF_MainFile.dataGridView[8, MyF_MainFile.dataGridView.CurrentCell.RowIndex].Value = tmpsrt.ToString();
+                MyF_MainFile.S_FullLeiBie.Text = fullLeiBie;
+                MyF_MainFile.dataGridView[8, MyF_MainFile.dataGridView.CurrentCell.RowIndex].Value = fullLeiBie;
                 MessageBox.Show("更新完整类别成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
